@@ -1,0 +1,623 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   public partial class wcprimasgetfilterdata : GXProcedure {
+      /// <summary>
+      /// The parameterless constructor builds its own context and loads the data stores itself, so
+      /// an instance made this way runs standalone. IsMain is true only here.
+      /// </summary>
+      public wcprimasgetfilterdata( )
+      {
+         context = new GxContext();
+         DataStoreUtil.LoadDataStores( context);
+         dsSC3 = context.GetDataStore("SC3");
+         dsSOF = context.GetDataStore("SOF");
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("WorkWithPlusTheme");
+      }
+
+      /// <summary>
+      /// This constructor shares the caller's context, so the queries run on the caller's
+      /// connections and session instead of opening new ones.
+      /// </summary>
+      public wcprimasgetfilterdata( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsSC3 = context.GetDataStore("SC3");
+         dsSOF = context.GetDataStore("SOF");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// Entry point. All three outputs are JSON arrays of strings, in the order the options were
+      /// added. An unknown DDO name or an early exit from a subroutine leaves them empty.
+      /// </summary>
+      public void execute( string aP0_DDOName ,
+                           string aP1_SearchTxt ,
+                           string aP2_SearchTxtTo ,
+                           out string aP3_OptionsJson ,
+                           out string aP4_OptionsDescJson ,
+                           out string aP5_OptionIndexesJson )
+      {
+         this.AV37DDOName = aP0_DDOName;
+         this.AV35SearchTxt = aP1_SearchTxt;
+         this.AV36SearchTxtTo = aP2_SearchTxtTo;
+         // The outputs are cleared before running. If a subroutine sets returnInSub,
+         // executePrivate returns before serializing, and the caller then gets "" rather than an
+         // empty JSON array.
+         this.AV41OptionsJson = "" ;
+         this.AV44OptionsDescJson = "" ;
+         this.AV46OptionIndexesJson = "" ;
+         // initialize must run before executePrivate, because executePrivate relies on the per-run
+         // state it sets up.
+         initialize();
+         executePrivate();
+         aP3_OptionsJson=this.AV41OptionsJson;
+         aP4_OptionsDescJson=this.AV44OptionsDescJson;
+         aP5_OptionIndexesJson=this.AV46OptionIndexesJson;
+      }
+
+      /// <summary>
+      /// Same as execute, but the option indexes come back as the return value. The sixth out
+      /// argument is written into the field of the same name, and that field is what gets returned.
+      /// </summary>
+      public string executeUdp( string aP0_DDOName ,
+                                string aP1_SearchTxt ,
+                                string aP2_SearchTxtTo ,
+                                out string aP3_OptionsJson ,
+                                out string aP4_OptionsDescJson )
+      {
+         execute(aP0_DDOName, aP1_SearchTxt, aP2_SearchTxtTo, out aP3_OptionsJson, out aP4_OptionsDescJson, out aP5_OptionIndexesJson);
+         return AV46OptionIndexesJson ;
+      }
+
+      /// <summary>
+      /// Runs the lookup on a separate instance on a thread pool thread and returns at once,
+      /// without waiting for it to finish.
+      /// </summary>
+      public void executeSubmit( string aP0_DDOName ,
+                                 string aP1_SearchTxt ,
+                                 string aP2_SearchTxtTo ,
+                                 out string aP3_OptionsJson ,
+                                 out string aP4_OptionsDescJson ,
+                                 out string aP5_OptionIndexesJson )
+      {
+         wcprimasgetfilterdata objwcprimasgetfilterdata;
+         objwcprimasgetfilterdata = new wcprimasgetfilterdata();
+         objwcprimasgetfilterdata.AV37DDOName = aP0_DDOName;
+         objwcprimasgetfilterdata.AV35SearchTxt = aP1_SearchTxt;
+         objwcprimasgetfilterdata.AV36SearchTxtTo = aP2_SearchTxtTo;
+         objwcprimasgetfilterdata.AV41OptionsJson = "" ;
+         objwcprimasgetfilterdata.AV44OptionsDescJson = "" ;
+         objwcprimasgetfilterdata.AV46OptionIndexesJson = "" ;
+         // The new instance created its own context in its constructor. This copies the caller's
+         // submit settings into it before the work is queued.
+         objwcprimasgetfilterdata.context.SetSubmitInitialConfig(context);
+         objwcprimasgetfilterdata.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objwcprimasgetfilterdata);
+         // These outputs are read from this instance, not from the queued one. They hold whatever
+         // this instance's fields contain when the call returns.
+         aP3_OptionsJson=this.AV41OptionsJson;
+         aP4_OptionsDescJson=this.AV44OptionsDescJson;
+         aP5_OptionIndexesJson=this.AV46OptionIndexesJson;
+      }
+
+      /// <summary>
+      /// Thread pool callback for executeSubmit. stateInfo must be the wcprimasgetfilterdata
+      /// instance queued there.
+      /// </summary>
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((wcprimasgetfilterdata)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            // The exception is written to the event log first, so it is recorded even though
+            // nothing on the submitting thread observes it.
+            GXUtil.SaveToEventLog("Upgrades for Test", e);
+            throw e ;
+         }
+      }
+
+      /// <summary>
+      /// Core of the lookup: load the context, load the saved filter state, fill the option lists
+      /// for the requested column, then serialize them.
+      /// </summary>
+      void executePrivate( )
+      {
+         // The collections are recreated on every run, so a reused instance does not carry options
+         // over from an earlier call.
+         AV40Options = new GxSimpleCollection<string>();
+         AV43OptionsDesc = new GxSimpleCollection<string>();
+         AV45OptionIndexes = new GxSimpleCollection<string>();
+         // The WWP context is loaded before S111 and before any of the column subroutines that
+         // follow.
+         new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context).execute( out  AV9WWPContext) ;
+         // After each subroutine, returnInSub is checked. When it is set, cleanup runs and the
+         // method exits without producing JSON.
+         S111 ();
+         if (returnInSub) { cleanup(); return; }
+         // The DDO name is upper-cased before comparing, so the match ignores case. For example,
+         // "ddo_ndpolizanumero" selects the same branch as "DDO_NDPOLIZANUMERO". A name matching
+         // none of the branches leaves all three lists empty, and each serializes as an empty
+         // array.
+         if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDPLANPAGOFOLIO") == 0 )
+         {
+            S121 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         else if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDPOLIZANUMERO") == 0 )
+         {
+            S131 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         else if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDCONTRATANTECODIDENTIFICADOR") == 0 )
+         {
+            S141 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         else if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDCONTRATANTENOMBRECOMPLETO") == 0 )
+         {
+            S151 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         else if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDPOLIZAPARTICIPACION") == 0 )
+         {
+            S161 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         else if ( StringUtil.StrCmp(StringUtil.Upper( AV37DDOName), "DDO_NDPOLIZAPARTICIPACIONDES") == 0 )
+         {
+            S171 ();
+            if (returnInSub) { cleanup(); return; }
+         }
+         // Serialization happens only after a branch completes normally. The three lists are
+         // serialized independently and are expected to line up entry by entry.
+         AV41OptionsJson = AV40Options.ToJSonString(false);
+         AV44OptionsDescJson = AV43OptionsDesc.ToJSonString(false);
+         AV46OptionIndexesJson = AV45OptionIndexes.ToJSonString(false);
+         // cleanup runs on both the normal path and every early-return path.
+         cleanup();
+      }
+
+      /// <summary>
+      /// Filter fields come in pairs: a value or lower bound, and a matching _To upper bound, for
+      /// endorsement numbers, amounts and dates.
+      /// </summary>
+      private short AV21TFNDPolizaEndosoNumeros ;
+      private short AV125TFNDPolizaEndosoNumeros_To ;
+      private short AV141TFNDPolizaReaseguroFacultativo_Sel ;
+      /// <summary>
+      /// Up to three dynamic filters are kept, with suffixes 1, 2 and 3. Each has a selector, an
+      /// operator and its own value fields. Filters 2 and 3 also have an enabled flag, and filter 1
+      /// does not.
+      /// </summary>
+      private short AV54DynamicFiltersOperator1 ;
+      private short AV67NDPolizaEndosoNumeros1 ;
+      private short AV58DynamicFiltersOperator2 ;
+      private short AV70NDPolizaEndosoNumeros2 ;
+      private short AV62DynamicFiltersOperator3 ;
+      private short AV73NDPolizaEndosoNumeros3 ;
+      /// <summary>
+      /// The Wcprimasds-prefixed fields mirror the filter fields above. They are the values
+      /// actually passed to the queries.
+      /// </summary>
+      private short AV147Wcprimasds_2_dynamicfiltersoperator1 ;
+      private short AV149Wcprimasds_4_ndpolizaendosonumeros1 ;
+      private short AV158Wcprimasds_13_dynamicfiltersoperator2 ;
+      private short AV160Wcprimasds_15_ndpolizaendosonumeros2 ;
+      private short AV169Wcprimasds_24_dynamicfiltersoperator3 ;
+      private short AV171Wcprimasds_26_ndpolizaendosonumeros3 ;
+      private short AV182Wcprimasds_37_tfndpolizaendosonumeros ;
+      private short AV183Wcprimasds_38_tfndpolizaendosonumeros_to ;
+      private short AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel ;
+      /// <summary>
+      /// A-prefixed fields hold the current row's column values while a cursor is being read.
+      /// </summary>
+      private short A67NDPolizaEndosoNumeros ;
+      private int AV144GXV1 ;
+      private long A73NDCorredorId ;
+      private long AV133CorredorId ;
+      private long A62PCPolizaNDId ;
+      private long AV47count ;
+      private decimal AV88TFNDPlanPagoMontoFinal ;
+      private decimal AV89TFNDPlanPagoMontoFinal_To ;
+      private decimal AV126TFNDPlanPagoMontoCLP ;
+      private decimal AV127TFNDPlanPagoMontoCLP_To ;
+      private decimal AV186Wcprimasds_41_tfndplanpagomontofinal ;
+      private decimal AV187Wcprimasds_42_tfndplanpagomontofinal_to ;
+      private decimal AV196Wcprimasds_51_tfndplanpagomontoclp ;
+      private decimal AV197Wcprimasds_52_tfndplanpagomontoclp_to ;
+      private decimal A88NDPlanPagoMontoFinal ;
+      private decimal A97NDPlanPagoMontoCLP ;
+      private string AV137TFNDPolizaParticipacion ;
+      private string AV138TFNDPolizaParticipacion_Sel ;
+      private string AV198Wcprimasds_53_tfndpolizaparticipacion ;
+      private string AV199Wcprimasds_54_tfndpolizaparticipacion_sel ;
+      /// <summary>
+      /// Buffer for the SQL command text.
+      /// </summary>
+      private string scmdbuf ;
+      /// <summary>
+      /// lV-prefixed strings are the pattern forms of the matching text filters, used for partial
+      /// matching in the queries.
+      /// </summary>
+      private string lV198Wcprimasds_53_tfndpolizaparticipacion ;
+      private string A153NDPolizaParticipacion ;
+      private DateTime AV131TFNDPlanPagoFechaEmision ;
+      private DateTime AV132TFNDPlanPagoFechaEmision_To ;
+      private DateTime AV92TFNDPlanPagoVigenciaDesde ;
+      private DateTime AV93TFNDPlanPagoVigenciaDesde_To ;
+      private DateTime AV94TFNDPlanPagoVigenciaHasta ;
+      private DateTime AV95TFNDPlanPagoVigenciaHasta_To ;
+      private DateTime AV102NDPlanPagoVigenciaDesde1 ;
+      private DateTime AV103NDPlanPagoVigenciaDesde_To1 ;
+      private DateTime AV104NDPlanPagoVigenciaHasta1 ;
+      private DateTime AV105NDPlanPagoVigenciaHasta_To1 ;
+      private DateTime AV111NDPlanPagoVigenciaDesde2 ;
+      private DateTime AV112NDPlanPagoVigenciaDesde_To2 ;
+      private DateTime AV113NDPlanPagoVigenciaHasta2 ;
+      private DateTime AV114NDPlanPagoVigenciaHasta_To2 ;
+      private DateTime AV120NDPlanPagoVigenciaDesde3 ;
+      private DateTime AV121NDPlanPagoVigenciaDesde_To3 ;
+      private DateTime AV122NDPlanPagoVigenciaHasta3 ;
+      private DateTime AV123NDPlanPagoVigenciaHasta_To3 ;
+      private DateTime AV152Wcprimasds_7_ndplanpagovigenciadesde1 ;
+      private DateTime AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ;
+      private DateTime AV154Wcprimasds_9_ndplanpagovigenciahasta1 ;
+      private DateTime AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 ;
+      private DateTime AV163Wcprimasds_18_ndplanpagovigenciadesde2 ;
+      private DateTime AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 ;
+      private DateTime AV165Wcprimasds_20_ndplanpagovigenciahasta2 ;
+      private DateTime AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 ;
+      private DateTime AV174Wcprimasds_29_ndplanpagovigenciadesde3 ;
+      private DateTime AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 ;
+      private DateTime AV176Wcprimasds_31_ndplanpagovigenciahasta3 ;
+      private DateTime AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ;
+      private DateTime AV184Wcprimasds_39_tfndplanpagofechaemision ;
+      private DateTime AV185Wcprimasds_40_tfndplanpagofechaemision_to ;
+      private DateTime AV188Wcprimasds_43_tfndplanpagovigenciadesde ;
+      private DateTime AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ;
+      private DateTime AV190Wcprimasds_45_tfndplanpagovigenciahasta ;
+      private DateTime AV191Wcprimasds_46_tfndplanpagovigenciahasta_to ;
+      private DateTime A93NDPlanPagoVigenciaDesde ;
+      private DateTime A94NDPlanPagoVigenciaHasta ;
+      private DateTime A129NDPlanPagoFechaEmision ;
+      /// <summary>
+      /// Set by a subroutine to make executePrivate stop early, which skips serialization.
+      /// </summary>
+      private bool returnInSub ;
+      private bool AV56DynamicFiltersEnabled2 ;
+      private bool AV60DynamicFiltersEnabled3 ;
+      private bool AV156Wcprimasds_11_dynamicfiltersenabled2 ;
+      private bool AV167Wcprimasds_22_dynamicfiltersenabled3 ;
+      private bool A159NDPolizaReaseguroFacultativo ;
+      /// <summary>
+      /// BRK flags pair with the distinct-value loops, one flag per column query.
+      /// </summary>
+      private bool BRK232 ;
+      /// <summary>
+      /// Each n-prefixed flag records whether the matching A-prefixed column value was null in the
+      /// current row.
+      /// </summary>
+      private bool n73NDCorredorId ;
+      private bool n92NDPlanPagoFolio ;
+      private bool n159NDPolizaReaseguroFacultativo ;
+      private bool n154NDPolizaParticipacionDes ;
+      private bool n153NDPolizaParticipacion ;
+      private bool n97NDPlanPagoMontoCLP ;
+      private bool n88NDPlanPagoMontoFinal ;
+      private bool n129NDPlanPagoFechaEmision ;
+      private bool n94NDPlanPagoVigenciaHasta ;
+      private bool n93NDPlanPagoVigenciaDesde ;
+      private bool n69NDContratanteNombreCompleto ;
+      private bool n95NDContratanteCodIdentificador ;
+      private bool n67NDPolizaEndosoNumeros ;
+      private bool n66NDPolizaNumero ;
+      private bool BRK234 ;
+      private bool BRK236 ;
+      private bool BRK238 ;
+      private bool BRK2310 ;
+      private bool BRK2312 ;
+      /// <summary>
+      /// Output JSON strings. They are "" until serialization succeeds.
+      /// </summary>
+      private string AV46OptionIndexesJson ;
+      private string AV41OptionsJson ;
+      private string AV44OptionsDescJson ;
+      private string AV37DDOName ;
+      private string AV35SearchTxt ;
+      private string AV36SearchTxtTo ;
+      private string AV74TFNDPlanPagoFolio ;
+      private string AV75TFNDPlanPagoFolio_Sel ;
+      private string AV19TFNDPolizaNumero ;
+      private string AV20TFNDPolizaNumero_Sel ;
+      private string AV96TFNDContratanteCodIdentificador ;
+      private string AV97TFNDContratanteCodIdentificador_Sel ;
+      private string AV25TFNDContratanteNombreCompleto ;
+      private string AV26TFNDContratanteNombreCompleto_Sel ;
+      private string AV139TFNDPolizaParticipacionDes ;
+      private string AV140TFNDPolizaParticipacionDes_Sel ;
+      private string AV53DynamicFiltersSelector1 ;
+      private string AV66NDPolizaNumero1 ;
+      private string AV106NDContratanteCodIdentificador1 ;
+      private string AV128NDContratanteNombreCompleto1 ;
+      private string AV57DynamicFiltersSelector2 ;
+      private string AV69NDPolizaNumero2 ;
+      private string AV115NDContratanteCodIdentificador2 ;
+      private string AV129NDContratanteNombreCompleto2 ;
+      private string AV61DynamicFiltersSelector3 ;
+      private string AV72NDPolizaNumero3 ;
+      private string AV124NDContratanteCodIdentificador3 ;
+      private string AV130NDContratanteNombreCompleto3 ;
+      private string AV146Wcprimasds_1_dynamicfiltersselector1 ;
+      private string AV148Wcprimasds_3_ndpolizanumero1 ;
+      private string AV150Wcprimasds_5_ndcontratantecodidentificador1 ;
+      private string AV151Wcprimasds_6_ndcontratantenombrecompleto1 ;
+      private string AV157Wcprimasds_12_dynamicfiltersselector2 ;
+      private string AV159Wcprimasds_14_ndpolizanumero2 ;
+      private string AV161Wcprimasds_16_ndcontratantecodidentificador2 ;
+      private string AV162Wcprimasds_17_ndcontratantenombrecompleto2 ;
+      private string AV168Wcprimasds_23_dynamicfiltersselector3 ;
+      private string AV170Wcprimasds_25_ndpolizanumero3 ;
+      private string AV172Wcprimasds_27_ndcontratantecodidentificador3 ;
+      private string AV173Wcprimasds_28_ndcontratantenombrecompleto3 ;
+      private string AV178Wcprimasds_33_tfndplanpagofolio ;
+      private string AV179Wcprimasds_34_tfndplanpagofolio_sel ;
+      private string AV180Wcprimasds_35_tfndpolizanumero ;
+      private string AV181Wcprimasds_36_tfndpolizanumero_sel ;
+      private string AV192Wcprimasds_47_tfndcontratantecodidentificador ;
+      private string AV193Wcprimasds_48_tfndcontratantecodidentificador_sel ;
+      private string AV194Wcprimasds_49_tfndcontratantenombrecompleto ;
+      private string AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel ;
+      private string AV200Wcprimasds_55_tfndpolizaparticipaciondes ;
+      private string AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel ;
+      private string lV148Wcprimasds_3_ndpolizanumero1 ;
+      private string lV150Wcprimasds_5_ndcontratantecodidentificador1 ;
+      private string lV151Wcprimasds_6_ndcontratantenombrecompleto1 ;
+      private string lV159Wcprimasds_14_ndpolizanumero2 ;
+      private string lV161Wcprimasds_16_ndcontratantecodidentificador2 ;
+      private string lV162Wcprimasds_17_ndcontratantenombrecompleto2 ;
+      private string lV170Wcprimasds_25_ndpolizanumero3 ;
+      private string lV172Wcprimasds_27_ndcontratantecodidentificador3 ;
+      private string lV173Wcprimasds_28_ndcontratantenombrecompleto3 ;
+      private string lV178Wcprimasds_33_tfndplanpagofolio ;
+      private string lV180Wcprimasds_35_tfndpolizanumero ;
+      private string lV192Wcprimasds_47_tfndcontratantecodidentificador ;
+      private string lV194Wcprimasds_49_tfndcontratantenombrecompleto ;
+      private string lV200Wcprimasds_55_tfndpolizaparticipaciondes ;
+      private string A66NDPolizaNumero ;
+      private string A95NDContratanteCodIdentificador ;
+      private string A69NDContratanteNombreCompleto ;
+      private string A92NDPlanPagoFolio ;
+      private string A154NDPolizaParticipacionDes ;
+      private string AV39Option ;
+      private IGxSession AV48Session ;
+      private IGxDataStore dsSC3 ;
+      private IGxDataStore dsSOF ;
+      private IGxDataStore dsDefault ;
+      /// <summary>
+      /// Provider that owns the cursors whose results fill the P0023x arrays below.
+      /// </summary>
+      private IDataStoreProvider pr_default ;
+      /// <summary>
+      /// Each P0023x group is the fetch buffer for one cursor. Every nullable column in a group has
+      /// a paired null-indicator array.
+      /// </summary>
+      private long[] P00232_A73NDCorredorId ;
+      private bool[] P00232_n73NDCorredorId ;
+      private string[] P00232_A92NDPlanPagoFolio ;
+      private bool[] P00232_n92NDPlanPagoFolio ;
+      private bool[] P00232_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00232_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00232_A154NDPolizaParticipacionDes ;
+      private bool[] P00232_n154NDPolizaParticipacionDes ;
+      private string[] P00232_A153NDPolizaParticipacion ;
+      private bool[] P00232_n153NDPolizaParticipacion ;
+      private decimal[] P00232_A97NDPlanPagoMontoCLP ;
+      private bool[] P00232_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00232_A88NDPlanPagoMontoFinal ;
+      private bool[] P00232_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00232_A129NDPlanPagoFechaEmision ;
+      private bool[] P00232_n129NDPlanPagoFechaEmision ;
+      private DateTime[] P00232_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00232_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00232_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00232_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00232_A69NDContratanteNombreCompleto ;
+      private bool[] P00232_n69NDContratanteNombreCompleto ;
+      private string[] P00232_A95NDContratanteCodIdentificador ;
+      private bool[] P00232_n95NDContratanteCodIdentificador ;
+      private short[] P00232_A67NDPolizaEndosoNumeros ;
+      private bool[] P00232_n67NDPolizaEndosoNumeros ;
+      private string[] P00232_A66NDPolizaNumero ;
+      private bool[] P00232_n66NDPolizaNumero ;
+      private long[] P00232_A62PCPolizaNDId ;
+      private long[] P00233_A73NDCorredorId ;
+      private bool[] P00233_n73NDCorredorId ;
+      private string[] P00233_A66NDPolizaNumero ;
+      private bool[] P00233_n66NDPolizaNumero ;
+      private bool[] P00233_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00233_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00233_A154NDPolizaParticipacionDes ;
+      private bool[] P00233_n154NDPolizaParticipacionDes ;
+      private string[] P00233_A153NDPolizaParticipacion ;
+      private bool[] P00233_n153NDPolizaParticipacion ;
+      private decimal[] P00233_A97NDPlanPagoMontoCLP ;
+      private bool[] P00233_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00233_A88NDPlanPagoMontoFinal ;
+      private bool[] P00233_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00233_A129NDPlanPagoFechaEmision ;
+      private bool[] P00233_n129NDPlanPagoFechaEmision ;
+      private string[] P00233_A92NDPlanPagoFolio ;
+      private bool[] P00233_n92NDPlanPagoFolio ;
+      private DateTime[] P00233_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00233_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00233_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00233_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00233_A69NDContratanteNombreCompleto ;
+      private bool[] P00233_n69NDContratanteNombreCompleto ;
+      private string[] P00233_A95NDContratanteCodIdentificador ;
+      private bool[] P00233_n95NDContratanteCodIdentificador ;
+      private short[] P00233_A67NDPolizaEndosoNumeros ;
+      private bool[] P00233_n67NDPolizaEndosoNumeros ;
+      private long[] P00233_A62PCPolizaNDId ;
+      private long[] P00234_A73NDCorredorId ;
+      private bool[] P00234_n73NDCorredorId ;
+      private string[] P00234_A95NDContratanteCodIdentificador ;
+      private bool[] P00234_n95NDContratanteCodIdentificador ;
+      private bool[] P00234_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00234_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00234_A154NDPolizaParticipacionDes ;
+      private bool[] P00234_n154NDPolizaParticipacionDes ;
+      private string[] P00234_A153NDPolizaParticipacion ;
+      private bool[] P00234_n153NDPolizaParticipacion ;
+      private decimal[] P00234_A97NDPlanPagoMontoCLP ;
+      private bool[] P00234_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00234_A88NDPlanPagoMontoFinal ;
+      private bool[] P00234_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00234_A129NDPlanPagoFechaEmision ;
+      private bool[] P00234_n129NDPlanPagoFechaEmision ;
+      private string[] P00234_A92NDPlanPagoFolio ;
+      private bool[] P00234_n92NDPlanPagoFolio ;
+      private DateTime[] P00234_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00234_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00234_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00234_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00234_A69NDContratanteNombreCompleto ;
+      private bool[] P00234_n69NDContratanteNombreCompleto ;
+      private short[] P00234_A67NDPolizaEndosoNumeros ;
+      private bool[] P00234_n67NDPolizaEndosoNumeros ;
+      private string[] P00234_A66NDPolizaNumero ;
+      private bool[] P00234_n66NDPolizaNumero ;
+      private long[] P00234_A62PCPolizaNDId ;
+      private long[] P00235_A73NDCorredorId ;
+      private bool[] P00235_n73NDCorredorId ;
+      private string[] P00235_A69NDContratanteNombreCompleto ;
+      private bool[] P00235_n69NDContratanteNombreCompleto ;
+      private bool[] P00235_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00235_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00235_A154NDPolizaParticipacionDes ;
+      private bool[] P00235_n154NDPolizaParticipacionDes ;
+      private string[] P00235_A153NDPolizaParticipacion ;
+      private bool[] P00235_n153NDPolizaParticipacion ;
+      private decimal[] P00235_A97NDPlanPagoMontoCLP ;
+      private bool[] P00235_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00235_A88NDPlanPagoMontoFinal ;
+      private bool[] P00235_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00235_A129NDPlanPagoFechaEmision ;
+      private bool[] P00235_n129NDPlanPagoFechaEmision ;
+      private string[] P00235_A92NDPlanPagoFolio ;
+      private bool[] P00235_n92NDPlanPagoFolio ;
+      private DateTime[] P00235_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00235_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00235_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00235_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00235_A95NDContratanteCodIdentificador ;
+      private bool[] P00235_n95NDContratanteCodIdentificador ;
+      private short[] P00235_A67NDPolizaEndosoNumeros ;
+      private bool[] P00235_n67NDPolizaEndosoNumeros ;
+      private string[] P00235_A66NDPolizaNumero ;
+      private bool[] P00235_n66NDPolizaNumero ;
+      private long[] P00235_A62PCPolizaNDId ;
+      private long[] P00236_A73NDCorredorId ;
+      private bool[] P00236_n73NDCorredorId ;
+      private string[] P00236_A153NDPolizaParticipacion ;
+      private bool[] P00236_n153NDPolizaParticipacion ;
+      private bool[] P00236_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00236_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00236_A154NDPolizaParticipacionDes ;
+      private bool[] P00236_n154NDPolizaParticipacionDes ;
+      private decimal[] P00236_A97NDPlanPagoMontoCLP ;
+      private bool[] P00236_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00236_A88NDPlanPagoMontoFinal ;
+      private bool[] P00236_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00236_A129NDPlanPagoFechaEmision ;
+      private bool[] P00236_n129NDPlanPagoFechaEmision ;
+      private string[] P00236_A92NDPlanPagoFolio ;
+      private bool[] P00236_n92NDPlanPagoFolio ;
+      private DateTime[] P00236_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00236_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00236_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00236_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00236_A69NDContratanteNombreCompleto ;
+      private bool[] P00236_n69NDContratanteNombreCompleto ;
+      private string[] P00236_A95NDContratanteCodIdentificador ;
+      private bool[] P00236_n95NDContratanteCodIdentificador ;
+      private short[] P00236_A67NDPolizaEndosoNumeros ;
+      private bool[] P00236_n67NDPolizaEndosoNumeros ;
+      private string[] P00236_A66NDPolizaNumero ;
+      private bool[] P00236_n66NDPolizaNumero ;
+      private long[] P00236_A62PCPolizaNDId ;
+      private long[] P00237_A73NDCorredorId ;
+      private bool[] P00237_n73NDCorredorId ;
+      private string[] P00237_A154NDPolizaParticipacionDes ;
+      private bool[] P00237_n154NDPolizaParticipacionDes ;
+      private bool[] P00237_A159NDPolizaReaseguroFacultativo ;
+      private bool[] P00237_n159NDPolizaReaseguroFacultativo ;
+      private string[] P00237_A153NDPolizaParticipacion ;
+      private bool[] P00237_n153NDPolizaParticipacion ;
+      private decimal[] P00237_A97NDPlanPagoMontoCLP ;
+      private bool[] P00237_n97NDPlanPagoMontoCLP ;
+      private decimal[] P00237_A88NDPlanPagoMontoFinal ;
+      private bool[] P00237_n88NDPlanPagoMontoFinal ;
+      private DateTime[] P00237_A129NDPlanPagoFechaEmision ;
+      private bool[] P00237_n129NDPlanPagoFechaEmision ;
+      private string[] P00237_A92NDPlanPagoFolio ;
+      private bool[] P00237_n92NDPlanPagoFolio ;
+      private DateTime[] P00237_A94NDPlanPagoVigenciaHasta ;
+      private bool[] P00237_n94NDPlanPagoVigenciaHasta ;
+      private DateTime[] P00237_A93NDPlanPagoVigenciaDesde ;
+      private bool[] P00237_n93NDPlanPagoVigenciaDesde ;
+      private string[] P00237_A69NDContratanteNombreCompleto ;
+      private bool[] P00237_n69NDContratanteNombreCompleto ;
+      private string[] P00237_A95NDContratanteCodIdentificador ;
+      private bool[] P00237_n95NDContratanteCodIdentificador ;
+      private short[] P00237_A67NDPolizaEndosoNumeros ;
+      private bool[] P00237_n67NDPolizaEndosoNumeros ;
+      private string[] P00237_A66NDPolizaNumero ;
+      private bool[] P00237_n66NDPolizaNumero ;
+      private long[] P00237_A62PCPolizaNDId ;
+      /// <summary>
+      /// These fields share names with the out parameters, and executeUdp passes the last one by
+      /// reference.
+      /// </summary>
+      private string aP3_OptionsJson ;
+      private string aP4_OptionsDescJson ;
+      private string aP5_OptionIndexesJson ;
+      /// <summary>
+      /// Options, descriptions and indexes are filled in parallel, and their JSON outputs are
+      /// returned in that same order.
+      /// </summary>
+      private GxSimpleCollection<string> AV40Options ;
+      private GxSimpleCollection<string> AV43OptionsDesc ;
+      private GxSimpleCollection<string> AV45OptionIndexes ;
+      /// <summary>
+      /// Filled by loadwwpcontext at the start of each run.
+      /// </summary>
+      private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV9WWPContext ;
+      /// <summary>
+      /// Saved grid state, together with a single filter value and a single dynamic filter used
+      /// while reading it.
+      /// </summary>
+      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV50GridState ;
+      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue AV51GridStateFilterValue ;
+      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV52GridStateDynamicFilter ;
+   }
+
+}
