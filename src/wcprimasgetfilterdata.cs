@@ -195,6 +195,1654 @@ namespace GeneXus.Programs {
          cleanup();
       }
 
+      public void initialize( )
+      {
+         AV40Options = new GxSimpleCollection<string>();
+         AV43OptionsDesc = new GxSimpleCollection<string>();
+         AV45OptionIndexes = new GxSimpleCollection<string>();
+         AV9WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext();
+         AV48Session = context.GetSession();
+         AV50GridState = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState();
+         AV51GridStateFilterValue = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue();
+         AV52GridStateDynamicFilter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter();
+         AV137TFNDPolizaParticipacion = "";
+         AV138TFNDPolizaParticipacion_Sel = "";
+         AV198Wcprimasds_53_tfndpolizaparticipacion = "";
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = "";
+         scmdbuf = "";
+         lV198Wcprimasds_53_tfndpolizaparticipacion = "";
+         A153NDPolizaParticipacion = "";
+         AV74TFNDPlanPagoFolio = "";
+         AV75TFNDPlanPagoFolio_Sel = "";
+         AV19TFNDPolizaNumero = "";
+         AV20TFNDPolizaNumero_Sel = "";
+         AV96TFNDContratanteCodIdentificador = "";
+         AV97TFNDContratanteCodIdentificador_Sel = "";
+         AV25TFNDContratanteNombreCompleto = "";
+         AV26TFNDContratanteNombreCompleto_Sel = "";
+         AV139TFNDPolizaParticipacionDes = "";
+         AV140TFNDPolizaParticipacionDes_Sel = "";
+         AV53DynamicFiltersSelector1 = "";
+         AV66NDPolizaNumero1 = "";
+         AV106NDContratanteCodIdentificador1 = "";
+         AV128NDContratanteNombreCompleto1 = "";
+         AV57DynamicFiltersSelector2 = "";
+         AV69NDPolizaNumero2 = "";
+         AV115NDContratanteCodIdentificador2 = "";
+         AV129NDContratanteNombreCompleto2 = "";
+         AV61DynamicFiltersSelector3 = "";
+         AV72NDPolizaNumero3 = "";
+         AV124NDContratanteCodIdentificador3 = "";
+         AV130NDContratanteNombreCompleto3 = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = "";
+         AV148Wcprimasds_3_ndpolizanumero1 = "";
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = "";
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = "";
+         AV157Wcprimasds_12_dynamicfiltersselector2 = "";
+         AV159Wcprimasds_14_ndpolizanumero2 = "";
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = "";
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = "";
+         AV168Wcprimasds_23_dynamicfiltersselector3 = "";
+         AV170Wcprimasds_25_ndpolizanumero3 = "";
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = "";
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = "";
+         AV178Wcprimasds_33_tfndplanpagofolio = "";
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = "";
+         AV180Wcprimasds_35_tfndpolizanumero = "";
+         AV181Wcprimasds_36_tfndpolizanumero_sel = "";
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = "";
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = "";
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = "";
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = "";
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = "";
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = "";
+         lV148Wcprimasds_3_ndpolizanumero1 = "";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = "";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = "";
+         lV159Wcprimasds_14_ndpolizanumero2 = "";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = "";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = "";
+         lV170Wcprimasds_25_ndpolizanumero3 = "";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = "";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = "";
+         lV178Wcprimasds_33_tfndplanpagofolio = "";
+         lV180Wcprimasds_35_tfndpolizanumero = "";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = "";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = "";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = "";
+         A66NDPolizaNumero = "";
+         A95NDContratanteCodIdentificador = "";
+         A69NDContratanteNombreCompleto = "";
+         A92NDPlanPagoFolio = "";
+         A154NDPolizaParticipacionDes = "";
+         AV39Option = "";
+         AV131TFNDPlanPagoFechaEmision = DateTime.MinValue;
+         AV132TFNDPlanPagoFechaEmision_To = DateTime.MinValue;
+         AV92TFNDPlanPagoVigenciaDesde = DateTime.MinValue;
+         AV93TFNDPlanPagoVigenciaDesde_To = DateTime.MinValue;
+         AV94TFNDPlanPagoVigenciaHasta = DateTime.MinValue;
+         AV95TFNDPlanPagoVigenciaHasta_To = DateTime.MinValue;
+         AV102NDPlanPagoVigenciaDesde1 = DateTime.MinValue;
+         AV103NDPlanPagoVigenciaDesde_To1 = DateTime.MinValue;
+         AV104NDPlanPagoVigenciaHasta1 = DateTime.MinValue;
+         AV105NDPlanPagoVigenciaHasta_To1 = DateTime.MinValue;
+         AV111NDPlanPagoVigenciaDesde2 = DateTime.MinValue;
+         AV112NDPlanPagoVigenciaDesde_To2 = DateTime.MinValue;
+         AV113NDPlanPagoVigenciaHasta2 = DateTime.MinValue;
+         AV114NDPlanPagoVigenciaHasta_To2 = DateTime.MinValue;
+         AV120NDPlanPagoVigenciaDesde3 = DateTime.MinValue;
+         AV121NDPlanPagoVigenciaDesde_To3 = DateTime.MinValue;
+         AV122NDPlanPagoVigenciaHasta3 = DateTime.MinValue;
+         AV123NDPlanPagoVigenciaHasta_To3 = DateTime.MinValue;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = DateTime.MinValue;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = DateTime.MinValue;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = DateTime.MinValue;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = DateTime.MinValue;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = DateTime.MinValue;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = DateTime.MinValue;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = DateTime.MinValue;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = DateTime.MinValue;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = DateTime.MinValue;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = DateTime.MinValue;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = DateTime.MinValue;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = DateTime.MinValue;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = DateTime.MinValue;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = DateTime.MinValue;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = DateTime.MinValue;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = DateTime.MinValue;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = DateTime.MinValue;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = DateTime.MinValue;
+         A93NDPlanPagoVigenciaDesde = DateTime.MinValue;
+         A94NDPlanPagoVigenciaHasta = DateTime.MinValue;
+         A129NDPlanPagoFechaEmision = DateTime.MinValue;
+         P00232_A73NDCorredorId = new long[1] ;
+         P00232_n73NDCorredorId = new bool[] {false} ;
+         P00232_A92NDPlanPagoFolio = new string[] {""} ;
+         P00232_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00232_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00232_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00232_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00232_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00232_A153NDPolizaParticipacion = new string[] {""} ;
+         P00232_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00232_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00232_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00232_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00232_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00232_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00232_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00232_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00232_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00232_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00232_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00232_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00232_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00232_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00232_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00232_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00232_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00232_A66NDPolizaNumero = new string[] {""} ;
+         P00232_n66NDPolizaNumero = new bool[] {false} ;
+         P00232_A62PCPolizaNDId = new long[1] ;
+         P00233_A73NDCorredorId = new long[1] ;
+         P00233_n73NDCorredorId = new bool[] {false} ;
+         P00233_A66NDPolizaNumero = new string[] {""} ;
+         P00233_n66NDPolizaNumero = new bool[] {false} ;
+         P00233_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00233_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00233_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00233_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00233_A153NDPolizaParticipacion = new string[] {""} ;
+         P00233_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00233_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00233_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00233_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00233_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00233_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00233_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00233_A92NDPlanPagoFolio = new string[] {""} ;
+         P00233_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00233_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00233_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00233_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00233_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00233_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00233_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00233_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00233_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00233_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00233_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00233_A62PCPolizaNDId = new long[1] ;
+         P00234_A73NDCorredorId = new long[1] ;
+         P00234_n73NDCorredorId = new bool[] {false} ;
+         P00234_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00234_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00234_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00234_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00234_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00234_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00234_A153NDPolizaParticipacion = new string[] {""} ;
+         P00234_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00234_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00234_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00234_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00234_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00234_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00234_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00234_A92NDPlanPagoFolio = new string[] {""} ;
+         P00234_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00234_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00234_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00234_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00234_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00234_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00234_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00234_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00234_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00234_A66NDPolizaNumero = new string[] {""} ;
+         P00234_n66NDPolizaNumero = new bool[] {false} ;
+         P00234_A62PCPolizaNDId = new long[1] ;
+         P00235_A73NDCorredorId = new long[1] ;
+         P00235_n73NDCorredorId = new bool[] {false} ;
+         P00235_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00235_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00235_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00235_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00235_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00235_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00235_A153NDPolizaParticipacion = new string[] {""} ;
+         P00235_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00235_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00235_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00235_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00235_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00235_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00235_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00235_A92NDPlanPagoFolio = new string[] {""} ;
+         P00235_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00235_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00235_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00235_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00235_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00235_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00235_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00235_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00235_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00235_A66NDPolizaNumero = new string[] {""} ;
+         P00235_n66NDPolizaNumero = new bool[] {false} ;
+         P00235_A62PCPolizaNDId = new long[1] ;
+         P00236_A73NDCorredorId = new long[1] ;
+         P00236_n73NDCorredorId = new bool[] {false} ;
+         P00236_A153NDPolizaParticipacion = new string[] {""} ;
+         P00236_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00236_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00236_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00236_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00236_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00236_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00236_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00236_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00236_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00236_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00236_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00236_A92NDPlanPagoFolio = new string[] {""} ;
+         P00236_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00236_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00236_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00236_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00236_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00236_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00236_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00236_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00236_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00236_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00236_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00236_A66NDPolizaNumero = new string[] {""} ;
+         P00236_n66NDPolizaNumero = new bool[] {false} ;
+         P00236_A62PCPolizaNDId = new long[1] ;
+         P00237_A73NDCorredorId = new long[1] ;
+         P00237_n73NDCorredorId = new bool[] {false} ;
+         P00237_A154NDPolizaParticipacionDes = new string[] {""} ;
+         P00237_n154NDPolizaParticipacionDes = new bool[] {false} ;
+         P00237_A159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00237_n159NDPolizaReaseguroFacultativo = new bool[] {false} ;
+         P00237_A153NDPolizaParticipacion = new string[] {""} ;
+         P00237_n153NDPolizaParticipacion = new bool[] {false} ;
+         P00237_A97NDPlanPagoMontoCLP = new decimal[1] ;
+         P00237_n97NDPlanPagoMontoCLP = new bool[] {false} ;
+         P00237_A88NDPlanPagoMontoFinal = new decimal[1] ;
+         P00237_n88NDPlanPagoMontoFinal = new bool[] {false} ;
+         P00237_A129NDPlanPagoFechaEmision = new DateTime[] {DateTime.MinValue} ;
+         P00237_n129NDPlanPagoFechaEmision = new bool[] {false} ;
+         P00237_A92NDPlanPagoFolio = new string[] {""} ;
+         P00237_n92NDPlanPagoFolio = new bool[] {false} ;
+         P00237_A94NDPlanPagoVigenciaHasta = new DateTime[] {DateTime.MinValue} ;
+         P00237_n94NDPlanPagoVigenciaHasta = new bool[] {false} ;
+         P00237_A93NDPlanPagoVigenciaDesde = new DateTime[] {DateTime.MinValue} ;
+         P00237_n93NDPlanPagoVigenciaDesde = new bool[] {false} ;
+         P00237_A69NDContratanteNombreCompleto = new string[] {""} ;
+         P00237_n69NDContratanteNombreCompleto = new bool[] {false} ;
+         P00237_A95NDContratanteCodIdentificador = new string[] {""} ;
+         P00237_n95NDContratanteCodIdentificador = new bool[] {false} ;
+         P00237_A67NDPolizaEndosoNumeros = new short[1] ;
+         P00237_n67NDPolizaEndosoNumeros = new bool[] {false} ;
+         P00237_A66NDPolizaNumero = new string[] {""} ;
+         P00237_n66NDPolizaNumero = new bool[] {false} ;
+         P00237_A62PCPolizaNDId = new long[1] ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.wcprimasgetfilterdata__default(),
+            new Object[][] {
+                new Object[] {
+               P00232_A73NDCorredorId, P00232_n73NDCorredorId, P00232_A92NDPlanPagoFolio, P00232_n92NDPlanPagoFolio,
+               P00232_A159NDPolizaReaseguroFacultativo, P00232_n159NDPolizaReaseguroFacultativo, P00232_A154NDPolizaParticipacionDes, P00232_n154NDPolizaParticipacionDes,
+               P00232_A153NDPolizaParticipacion, P00232_n153NDPolizaParticipacion, P00232_A97NDPlanPagoMontoCLP, P00232_n97NDPlanPagoMontoCLP,
+               P00232_A88NDPlanPagoMontoFinal, P00232_n88NDPlanPagoMontoFinal, P00232_A129NDPlanPagoFechaEmision, P00232_n129NDPlanPagoFechaEmision,
+               P00232_A94NDPlanPagoVigenciaHasta, P00232_n94NDPlanPagoVigenciaHasta, P00232_A93NDPlanPagoVigenciaDesde, P00232_n93NDPlanPagoVigenciaDesde,
+               P00232_A69NDContratanteNombreCompleto, P00232_n69NDContratanteNombreCompleto, P00232_A95NDContratanteCodIdentificador, P00232_n95NDContratanteCodIdentificador,
+               P00232_A67NDPolizaEndosoNumeros, P00232_n67NDPolizaEndosoNumeros, P00232_A66NDPolizaNumero, P00232_n66NDPolizaNumero,
+               P00232_A62PCPolizaNDId
+               }
+                , new Object[] {
+               P00233_A73NDCorredorId, P00233_n73NDCorredorId, P00233_A66NDPolizaNumero, P00233_n66NDPolizaNumero,
+               P00233_A159NDPolizaReaseguroFacultativo, P00233_n159NDPolizaReaseguroFacultativo, P00233_A154NDPolizaParticipacionDes, P00233_n154NDPolizaParticipacionDes,
+               P00233_A153NDPolizaParticipacion, P00233_n153NDPolizaParticipacion, P00233_A97NDPlanPagoMontoCLP, P00233_n97NDPlanPagoMontoCLP,
+               P00233_A88NDPlanPagoMontoFinal, P00233_n88NDPlanPagoMontoFinal, P00233_A129NDPlanPagoFechaEmision, P00233_n129NDPlanPagoFechaEmision,
+               P00233_A92NDPlanPagoFolio, P00233_n92NDPlanPagoFolio, P00233_A94NDPlanPagoVigenciaHasta, P00233_n94NDPlanPagoVigenciaHasta,
+               P00233_A93NDPlanPagoVigenciaDesde, P00233_n93NDPlanPagoVigenciaDesde, P00233_A69NDContratanteNombreCompleto, P00233_n69NDContratanteNombreCompleto,
+               P00233_A95NDContratanteCodIdentificador, P00233_n95NDContratanteCodIdentificador, P00233_A67NDPolizaEndosoNumeros, P00233_n67NDPolizaEndosoNumeros,
+               P00233_A62PCPolizaNDId
+               }
+                , new Object[] {
+               P00234_A73NDCorredorId, P00234_n73NDCorredorId, P00234_A95NDContratanteCodIdentificador, P00234_n95NDContratanteCodIdentificador,
+               P00234_A159NDPolizaReaseguroFacultativo, P00234_n159NDPolizaReaseguroFacultativo, P00234_A154NDPolizaParticipacionDes, P00234_n154NDPolizaParticipacionDes,
+               P00234_A153NDPolizaParticipacion, P00234_n153NDPolizaParticipacion, P00234_A97NDPlanPagoMontoCLP, P00234_n97NDPlanPagoMontoCLP,
+               P00234_A88NDPlanPagoMontoFinal, P00234_n88NDPlanPagoMontoFinal, P00234_A129NDPlanPagoFechaEmision, P00234_n129NDPlanPagoFechaEmision,
+               P00234_A92NDPlanPagoFolio, P00234_n92NDPlanPagoFolio, P00234_A94NDPlanPagoVigenciaHasta, P00234_n94NDPlanPagoVigenciaHasta,
+               P00234_A93NDPlanPagoVigenciaDesde, P00234_n93NDPlanPagoVigenciaDesde, P00234_A69NDContratanteNombreCompleto, P00234_n69NDContratanteNombreCompleto,
+               P00234_A67NDPolizaEndosoNumeros, P00234_n67NDPolizaEndosoNumeros, P00234_A66NDPolizaNumero, P00234_n66NDPolizaNumero,
+               P00234_A62PCPolizaNDId
+               }
+                , new Object[] {
+               P00235_A73NDCorredorId, P00235_n73NDCorredorId, P00235_A69NDContratanteNombreCompleto, P00235_n69NDContratanteNombreCompleto,
+               P00235_A159NDPolizaReaseguroFacultativo, P00235_n159NDPolizaReaseguroFacultativo, P00235_A154NDPolizaParticipacionDes, P00235_n154NDPolizaParticipacionDes,
+               P00235_A153NDPolizaParticipacion, P00235_n153NDPolizaParticipacion, P00235_A97NDPlanPagoMontoCLP, P00235_n97NDPlanPagoMontoCLP,
+               P00235_A88NDPlanPagoMontoFinal, P00235_n88NDPlanPagoMontoFinal, P00235_A129NDPlanPagoFechaEmision, P00235_n129NDPlanPagoFechaEmision,
+               P00235_A92NDPlanPagoFolio, P00235_n92NDPlanPagoFolio, P00235_A94NDPlanPagoVigenciaHasta, P00235_n94NDPlanPagoVigenciaHasta,
+               P00235_A93NDPlanPagoVigenciaDesde, P00235_n93NDPlanPagoVigenciaDesde, P00235_A95NDContratanteCodIdentificador, P00235_n95NDContratanteCodIdentificador,
+               P00235_A67NDPolizaEndosoNumeros, P00235_n67NDPolizaEndosoNumeros, P00235_A66NDPolizaNumero, P00235_n66NDPolizaNumero,
+               P00235_A62PCPolizaNDId
+               }
+                , new Object[] {
+               P00236_A73NDCorredorId, P00236_n73NDCorredorId, P00236_A153NDPolizaParticipacion, P00236_n153NDPolizaParticipacion,
+               P00236_A159NDPolizaReaseguroFacultativo, P00236_n159NDPolizaReaseguroFacultativo, P00236_A154NDPolizaParticipacionDes, P00236_n154NDPolizaParticipacionDes,
+               P00236_A97NDPlanPagoMontoCLP, P00236_n97NDPlanPagoMontoCLP, P00236_A88NDPlanPagoMontoFinal, P00236_n88NDPlanPagoMontoFinal,
+               P00236_A129NDPlanPagoFechaEmision, P00236_n129NDPlanPagoFechaEmision, P00236_A92NDPlanPagoFolio, P00236_n92NDPlanPagoFolio,
+               P00236_A94NDPlanPagoVigenciaHasta, P00236_n94NDPlanPagoVigenciaHasta, P00236_A93NDPlanPagoVigenciaDesde, P00236_n93NDPlanPagoVigenciaDesde,
+               P00236_A69NDContratanteNombreCompleto, P00236_n69NDContratanteNombreCompleto, P00236_A95NDContratanteCodIdentificador, P00236_n95NDContratanteCodIdentificador,
+               P00236_A67NDPolizaEndosoNumeros, P00236_n67NDPolizaEndosoNumeros, P00236_A66NDPolizaNumero, P00236_n66NDPolizaNumero,
+               P00236_A62PCPolizaNDId
+               }
+                , new Object[] {
+               P00237_A73NDCorredorId, P00237_n73NDCorredorId, P00237_A154NDPolizaParticipacionDes, P00237_n154NDPolizaParticipacionDes,
+               P00237_A159NDPolizaReaseguroFacultativo, P00237_n159NDPolizaReaseguroFacultativo, P00237_A153NDPolizaParticipacion, P00237_n153NDPolizaParticipacion,
+               P00237_A97NDPlanPagoMontoCLP, P00237_n97NDPlanPagoMontoCLP, P00237_A88NDPlanPagoMontoFinal, P00237_n88NDPlanPagoMontoFinal,
+               P00237_A129NDPlanPagoFechaEmision, P00237_n129NDPlanPagoFechaEmision, P00237_A92NDPlanPagoFolio, P00237_n92NDPlanPagoFolio,
+               P00237_A94NDPlanPagoVigenciaHasta, P00237_n94NDPlanPagoVigenciaHasta, P00237_A93NDPlanPagoVigenciaDesde, P00237_n93NDPlanPagoVigenciaDesde,
+               P00237_A69NDContratanteNombreCompleto, P00237_n69NDContratanteNombreCompleto, P00237_A95NDContratanteCodIdentificador, P00237_n95NDContratanteCodIdentificador,
+               P00237_A67NDPolizaEndosoNumeros, P00237_n67NDPolizaEndosoNumeros, P00237_A66NDPolizaNumero, P00237_n66NDPolizaNumero,
+               P00237_A62PCPolizaNDId
+               }
+            }
+         );
+      }
+
+      protected void cleanup( )
+      {
+         pr_default.close(0);
+         pr_default.close(1);
+         pr_default.close(2);
+         pr_default.close(3);
+         pr_default.close(4);
+         pr_default.close(5);
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      protected void S111( )
+      {
+         /* 'LOADGRIDSTATE' Routine */
+         returnInSub = false;
+         AV50GridState.FromXml(AV48Session.Get("WCPrimasGridState"));
+         AV144GXV1 = 1;
+         while ( AV144GXV1 <= AV50GridState.gxTpr_Filtervalues.Count )
+         {
+            AV51GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV50GridState.gxTpr_Filtervalues.Item(AV144GXV1));
+            if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "PARM_&CORREDORID") == 0 )
+            {
+               AV133CorredorId = (long)(Math.Round(NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOFOLIO") == 0 )
+            {
+               AV74TFNDPlanPagoFolio = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOFOLIO_SEL") == 0 )
+            {
+               AV75TFNDPlanPagoFolio_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZANUMERO") == 0 )
+            {
+               AV19TFNDPolizaNumero = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZANUMERO_SEL") == 0 )
+            {
+               AV20TFNDPolizaNumero_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAENDOSONUMEROS") == 0 )
+            {
+               AV21TFNDPolizaEndosoNumeros = (short)(Math.Round(NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+               AV125TFNDPolizaEndosoNumeros_To = (short)(Math.Round(NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Valueto, "."), 18, MidpointRounding.ToEven));
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOFECHAEMISION") == 0 )
+            {
+               AV131TFNDPlanPagoFechaEmision = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Value);
+               AV132TFNDPlanPagoFechaEmision_To = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Valueto);
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOMONTOFINAL") == 0 )
+            {
+               AV88TFNDPlanPagoMontoFinal = NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Value, ".");
+               AV89TFNDPlanPagoMontoFinal_To = NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOVIGENCIADESDE") == 0 )
+            {
+               AV92TFNDPlanPagoVigenciaDesde = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Value);
+               AV93TFNDPlanPagoVigenciaDesde_To = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Valueto);
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOVIGENCIAHASTA") == 0 )
+            {
+               AV94TFNDPlanPagoVigenciaHasta = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Value);
+               AV95TFNDPlanPagoVigenciaHasta_To = DateTimeUtil.CToD2( AV51GridStateFilterValue.gxTpr_Valueto);
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDCONTRATANTECODIDENTIFICADOR") == 0 )
+            {
+               AV96TFNDContratanteCodIdentificador = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDCONTRATANTECODIDENTIFICADOR_SEL") == 0 )
+            {
+               AV97TFNDContratanteCodIdentificador_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDCONTRATANTENOMBRECOMPLETO") == 0 )
+            {
+               AV25TFNDContratanteNombreCompleto = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDCONTRATANTENOMBRECOMPLETO_SEL") == 0 )
+            {
+               AV26TFNDContratanteNombreCompleto_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPLANPAGOMONTOCLP") == 0 )
+            {
+               AV126TFNDPlanPagoMontoCLP = NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Value, ".");
+               AV127TFNDPlanPagoMontoCLP_To = NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAPARTICIPACION") == 0 )
+            {
+               AV137TFNDPolizaParticipacion = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAPARTICIPACION_SEL") == 0 )
+            {
+               AV138TFNDPolizaParticipacion_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAPARTICIPACIONDES") == 0 )
+            {
+               AV139TFNDPolizaParticipacionDes = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAPARTICIPACIONDES_SEL") == 0 )
+            {
+               AV140TFNDPolizaParticipacionDes_Sel = AV51GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV51GridStateFilterValue.gxTpr_Name, "TFNDPOLIZAREASEGUROFACULTATIVO_SEL") == 0 )
+            {
+               AV141TFNDPolizaReaseguroFacultativo_Sel = (short)(Math.Round(NumberUtil.Val( AV51GridStateFilterValue.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+            }
+            AV144GXV1 = (int)(AV144GXV1+1);
+         }
+         if ( AV50GridState.gxTpr_Dynamicfilters.Count >= 1 )
+         {
+            AV52GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV50GridState.gxTpr_Dynamicfilters.Item(1));
+            AV53DynamicFiltersSelector1 = AV52GridStateDynamicFilter.gxTpr_Selected;
+            if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDPOLIZANUMERO") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV66NDPolizaNumero1 = AV52GridStateDynamicFilter.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDPOLIZAENDOSONUMEROS") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV67NDPolizaEndosoNumeros1 = (short)(Math.Round(NumberUtil.Val( AV52GridStateDynamicFilter.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+            }
+            else if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDCONTRATANTECODIDENTIFICADOR") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV106NDContratanteCodIdentificador1 = AV52GridStateDynamicFilter.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDCONTRATANTENOMBRECOMPLETO") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV128NDContratanteNombreCompleto1 = AV52GridStateDynamicFilter.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDPLANPAGOVIGENCIADESDE") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV102NDPlanPagoVigenciaDesde1 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+               AV103NDPlanPagoVigenciaDesde_To1 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+            }
+            else if ( StringUtil.StrCmp(AV53DynamicFiltersSelector1, "NDPLANPAGOVIGENCIAHASTA") == 0 )
+            {
+               AV54DynamicFiltersOperator1 = AV52GridStateDynamicFilter.gxTpr_Operator;
+               AV104NDPlanPagoVigenciaHasta1 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+               AV105NDPlanPagoVigenciaHasta_To1 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+            }
+            if ( AV50GridState.gxTpr_Dynamicfilters.Count >= 2 )
+            {
+               AV56DynamicFiltersEnabled2 = true;
+               AV52GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV50GridState.gxTpr_Dynamicfilters.Item(2));
+               AV57DynamicFiltersSelector2 = AV52GridStateDynamicFilter.gxTpr_Selected;
+               if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDPOLIZANUMERO") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV69NDPolizaNumero2 = AV52GridStateDynamicFilter.gxTpr_Value;
+               }
+               else if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDPOLIZAENDOSONUMEROS") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV70NDPolizaEndosoNumeros2 = (short)(Math.Round(NumberUtil.Val( AV52GridStateDynamicFilter.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+               }
+               else if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDCONTRATANTECODIDENTIFICADOR") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV115NDContratanteCodIdentificador2 = AV52GridStateDynamicFilter.gxTpr_Value;
+               }
+               else if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDCONTRATANTENOMBRECOMPLETO") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV129NDContratanteNombreCompleto2 = AV52GridStateDynamicFilter.gxTpr_Value;
+               }
+               else if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDPLANPAGOVIGENCIADESDE") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV111NDPlanPagoVigenciaDesde2 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+                  AV112NDPlanPagoVigenciaDesde_To2 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+               }
+               else if ( StringUtil.StrCmp(AV57DynamicFiltersSelector2, "NDPLANPAGOVIGENCIAHASTA") == 0 )
+               {
+                  AV58DynamicFiltersOperator2 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                  AV113NDPlanPagoVigenciaHasta2 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+                  AV114NDPlanPagoVigenciaHasta_To2 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+               }
+               if ( AV50GridState.gxTpr_Dynamicfilters.Count >= 3 )
+               {
+                  AV60DynamicFiltersEnabled3 = true;
+                  AV52GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV50GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV61DynamicFiltersSelector3 = AV52GridStateDynamicFilter.gxTpr_Selected;
+                  if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDPOLIZANUMERO") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV72NDPolizaNumero3 = AV52GridStateDynamicFilter.gxTpr_Value;
+                  }
+                  else if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDPOLIZAENDOSONUMEROS") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV73NDPolizaEndosoNumeros3 = (short)(Math.Round(NumberUtil.Val( AV52GridStateDynamicFilter.gxTpr_Value, "."), 18, MidpointRounding.ToEven));
+                  }
+                  else if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDCONTRATANTECODIDENTIFICADOR") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV124NDContratanteCodIdentificador3 = AV52GridStateDynamicFilter.gxTpr_Value;
+                  }
+                  else if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDCONTRATANTENOMBRECOMPLETO") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV130NDContratanteNombreCompleto3 = AV52GridStateDynamicFilter.gxTpr_Value;
+                  }
+                  else if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDPLANPAGOVIGENCIADESDE") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV120NDPlanPagoVigenciaDesde3 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+                     AV121NDPlanPagoVigenciaDesde_To3 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+                  }
+                  else if ( StringUtil.StrCmp(AV61DynamicFiltersSelector3, "NDPLANPAGOVIGENCIAHASTA") == 0 )
+                  {
+                     AV62DynamicFiltersOperator3 = AV52GridStateDynamicFilter.gxTpr_Operator;
+                     AV122NDPlanPagoVigenciaHasta3 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Value);
+                     AV123NDPlanPagoVigenciaHasta_To3 = DateTimeUtil.CToD2( AV52GridStateDynamicFilter.gxTpr_Valueto);
+                  }
+               }
+            }
+         }
+      }
+
+      protected void S121( )
+      {
+         /* 'LOADNDPLANPAGOFOLIOOPTIONS' Routine */
+         returnInSub = false;
+         AV74TFNDPlanPagoFolio = AV35SearchTxt;
+         AV75TFNDPlanPagoFolio_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(0, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00232 */
+         pr_default.execute(0, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            BRK232 = false;
+            A73NDCorredorId = P00232_A73NDCorredorId[0];
+            n73NDCorredorId = P00232_n73NDCorredorId[0];
+            A92NDPlanPagoFolio = P00232_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00232_n92NDPlanPagoFolio[0];
+            A159NDPolizaReaseguroFacultativo = P00232_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00232_n159NDPolizaReaseguroFacultativo[0];
+            A154NDPolizaParticipacionDes = P00232_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00232_n154NDPolizaParticipacionDes[0];
+            A153NDPolizaParticipacion = P00232_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00232_n153NDPolizaParticipacion[0];
+            A97NDPlanPagoMontoCLP = P00232_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00232_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00232_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00232_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00232_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00232_n129NDPlanPagoFechaEmision[0];
+            A94NDPlanPagoVigenciaHasta = P00232_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00232_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00232_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00232_n93NDPlanPagoVigenciaDesde[0];
+            A69NDContratanteNombreCompleto = P00232_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00232_n69NDContratanteNombreCompleto[0];
+            A95NDContratanteCodIdentificador = P00232_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00232_n95NDContratanteCodIdentificador[0];
+            A67NDPolizaEndosoNumeros = P00232_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00232_n67NDPolizaEndosoNumeros[0];
+            A66NDPolizaNumero = P00232_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00232_n66NDPolizaNumero[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(0) != 101) && ( StringUtil.StrCmp(P00232_A92NDPlanPagoFolio[0], A92NDPlanPagoFolio) == 0 ) )
+            {
+               BRK232 = false;
+               A62PCPolizaNDId = P00232_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK232 = true;
+               pr_default.readNext(0);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A92NDPlanPagoFolio)) )
+            {
+               AV39Option = A92NDPlanPagoFolio;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK232 )
+            {
+               BRK232 = true;
+               pr_default.readNext(0);
+            }
+         }
+         pr_default.close(0);
+      }
+
+      protected void S131( )
+      {
+         /* 'LOADNDPOLIZANUMEROOPTIONS' Routine */
+         returnInSub = false;
+         AV19TFNDPolizaNumero = AV35SearchTxt;
+         AV20TFNDPolizaNumero_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(1, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00233 */
+         pr_default.execute(1, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(1) != 101) )
+         {
+            BRK234 = false;
+            A73NDCorredorId = P00233_A73NDCorredorId[0];
+            n73NDCorredorId = P00233_n73NDCorredorId[0];
+            A66NDPolizaNumero = P00233_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00233_n66NDPolizaNumero[0];
+            A159NDPolizaReaseguroFacultativo = P00233_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00233_n159NDPolizaReaseguroFacultativo[0];
+            A154NDPolizaParticipacionDes = P00233_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00233_n154NDPolizaParticipacionDes[0];
+            A153NDPolizaParticipacion = P00233_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00233_n153NDPolizaParticipacion[0];
+            A97NDPlanPagoMontoCLP = P00233_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00233_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00233_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00233_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00233_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00233_n129NDPlanPagoFechaEmision[0];
+            A92NDPlanPagoFolio = P00233_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00233_n92NDPlanPagoFolio[0];
+            A94NDPlanPagoVigenciaHasta = P00233_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00233_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00233_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00233_n93NDPlanPagoVigenciaDesde[0];
+            A69NDContratanteNombreCompleto = P00233_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00233_n69NDContratanteNombreCompleto[0];
+            A95NDContratanteCodIdentificador = P00233_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00233_n95NDContratanteCodIdentificador[0];
+            A67NDPolizaEndosoNumeros = P00233_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00233_n67NDPolizaEndosoNumeros[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(1) != 101) && ( StringUtil.StrCmp(P00233_A66NDPolizaNumero[0], A66NDPolizaNumero) == 0 ) )
+            {
+               BRK234 = false;
+               A62PCPolizaNDId = P00233_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK234 = true;
+               pr_default.readNext(1);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A66NDPolizaNumero)) )
+            {
+               AV39Option = A66NDPolizaNumero;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK234 )
+            {
+               BRK234 = true;
+               pr_default.readNext(1);
+            }
+         }
+         pr_default.close(1);
+      }
+
+      protected void S141( )
+      {
+         /* 'LOADNDCONTRATANTECODIDENTIFICADOROPTIONS' Routine */
+         returnInSub = false;
+         AV96TFNDContratanteCodIdentificador = AV35SearchTxt;
+         AV97TFNDContratanteCodIdentificador_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(2, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00234 */
+         pr_default.execute(2, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(2) != 101) )
+         {
+            BRK236 = false;
+            A73NDCorredorId = P00234_A73NDCorredorId[0];
+            n73NDCorredorId = P00234_n73NDCorredorId[0];
+            A95NDContratanteCodIdentificador = P00234_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00234_n95NDContratanteCodIdentificador[0];
+            A159NDPolizaReaseguroFacultativo = P00234_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00234_n159NDPolizaReaseguroFacultativo[0];
+            A154NDPolizaParticipacionDes = P00234_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00234_n154NDPolizaParticipacionDes[0];
+            A153NDPolizaParticipacion = P00234_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00234_n153NDPolizaParticipacion[0];
+            A97NDPlanPagoMontoCLP = P00234_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00234_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00234_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00234_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00234_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00234_n129NDPlanPagoFechaEmision[0];
+            A92NDPlanPagoFolio = P00234_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00234_n92NDPlanPagoFolio[0];
+            A94NDPlanPagoVigenciaHasta = P00234_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00234_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00234_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00234_n93NDPlanPagoVigenciaDesde[0];
+            A69NDContratanteNombreCompleto = P00234_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00234_n69NDContratanteNombreCompleto[0];
+            A67NDPolizaEndosoNumeros = P00234_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00234_n67NDPolizaEndosoNumeros[0];
+            A66NDPolizaNumero = P00234_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00234_n66NDPolizaNumero[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(2) != 101) && ( StringUtil.StrCmp(P00234_A95NDContratanteCodIdentificador[0], A95NDContratanteCodIdentificador) == 0 ) )
+            {
+               BRK236 = false;
+               A62PCPolizaNDId = P00234_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK236 = true;
+               pr_default.readNext(2);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A95NDContratanteCodIdentificador)) )
+            {
+               AV39Option = A95NDContratanteCodIdentificador;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK236 )
+            {
+               BRK236 = true;
+               pr_default.readNext(2);
+            }
+         }
+         pr_default.close(2);
+      }
+
+      protected void S151( )
+      {
+         /* 'LOADNDCONTRATANTENOMBRECOMPLETOOPTIONS' Routine */
+         returnInSub = false;
+         AV25TFNDContratanteNombreCompleto = AV35SearchTxt;
+         AV26TFNDContratanteNombreCompleto_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(3, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00235 */
+         pr_default.execute(3, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(3) != 101) )
+         {
+            BRK238 = false;
+            A73NDCorredorId = P00235_A73NDCorredorId[0];
+            n73NDCorredorId = P00235_n73NDCorredorId[0];
+            A69NDContratanteNombreCompleto = P00235_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00235_n69NDContratanteNombreCompleto[0];
+            A159NDPolizaReaseguroFacultativo = P00235_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00235_n159NDPolizaReaseguroFacultativo[0];
+            A154NDPolizaParticipacionDes = P00235_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00235_n154NDPolizaParticipacionDes[0];
+            A153NDPolizaParticipacion = P00235_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00235_n153NDPolizaParticipacion[0];
+            A97NDPlanPagoMontoCLP = P00235_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00235_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00235_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00235_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00235_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00235_n129NDPlanPagoFechaEmision[0];
+            A92NDPlanPagoFolio = P00235_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00235_n92NDPlanPagoFolio[0];
+            A94NDPlanPagoVigenciaHasta = P00235_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00235_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00235_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00235_n93NDPlanPagoVigenciaDesde[0];
+            A95NDContratanteCodIdentificador = P00235_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00235_n95NDContratanteCodIdentificador[0];
+            A67NDPolizaEndosoNumeros = P00235_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00235_n67NDPolizaEndosoNumeros[0];
+            A66NDPolizaNumero = P00235_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00235_n66NDPolizaNumero[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(3) != 101) && ( StringUtil.StrCmp(P00235_A69NDContratanteNombreCompleto[0], A69NDContratanteNombreCompleto) == 0 ) )
+            {
+               BRK238 = false;
+               A62PCPolizaNDId = P00235_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK238 = true;
+               pr_default.readNext(3);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A69NDContratanteNombreCompleto)) )
+            {
+               AV39Option = A69NDContratanteNombreCompleto;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK238 )
+            {
+               BRK238 = true;
+               pr_default.readNext(3);
+            }
+         }
+         pr_default.close(3);
+      }
+
+      protected void S161( )
+      {
+         /* 'LOADNDPOLIZAPARTICIPACIONOPTIONS' Routine */
+         returnInSub = false;
+         AV137TFNDPolizaParticipacion = AV35SearchTxt;
+         AV138TFNDPolizaParticipacion_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(4, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00236 */
+         pr_default.execute(4, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(4) != 101) )
+         {
+            BRK2310 = false;
+            A73NDCorredorId = P00236_A73NDCorredorId[0];
+            n73NDCorredorId = P00236_n73NDCorredorId[0];
+            A153NDPolizaParticipacion = P00236_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00236_n153NDPolizaParticipacion[0];
+            A159NDPolizaReaseguroFacultativo = P00236_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00236_n159NDPolizaReaseguroFacultativo[0];
+            A154NDPolizaParticipacionDes = P00236_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00236_n154NDPolizaParticipacionDes[0];
+            A97NDPlanPagoMontoCLP = P00236_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00236_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00236_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00236_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00236_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00236_n129NDPlanPagoFechaEmision[0];
+            A92NDPlanPagoFolio = P00236_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00236_n92NDPlanPagoFolio[0];
+            A94NDPlanPagoVigenciaHasta = P00236_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00236_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00236_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00236_n93NDPlanPagoVigenciaDesde[0];
+            A69NDContratanteNombreCompleto = P00236_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00236_n69NDContratanteNombreCompleto[0];
+            A95NDContratanteCodIdentificador = P00236_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00236_n95NDContratanteCodIdentificador[0];
+            A67NDPolizaEndosoNumeros = P00236_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00236_n67NDPolizaEndosoNumeros[0];
+            A66NDPolizaNumero = P00236_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00236_n66NDPolizaNumero[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(4) != 101) && ( StringUtil.StrCmp(P00236_A153NDPolizaParticipacion[0], A153NDPolizaParticipacion) == 0 ) )
+            {
+               BRK2310 = false;
+               A62PCPolizaNDId = P00236_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK2310 = true;
+               pr_default.readNext(4);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A153NDPolizaParticipacion)) )
+            {
+               AV39Option = A153NDPolizaParticipacion;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK2310 )
+            {
+               BRK2310 = true;
+               pr_default.readNext(4);
+            }
+         }
+         pr_default.close(4);
+      }
+
+      protected void S171( )
+      {
+         /* 'LOADNDPOLIZAPARTICIPACIONDESOPTIONS' Routine */
+         returnInSub = false;
+         AV139TFNDPolizaParticipacionDes = AV35SearchTxt;
+         AV140TFNDPolizaParticipacionDes_Sel = "";
+         AV146Wcprimasds_1_dynamicfiltersselector1 = AV53DynamicFiltersSelector1;
+         AV147Wcprimasds_2_dynamicfiltersoperator1 = AV54DynamicFiltersOperator1;
+         AV148Wcprimasds_3_ndpolizanumero1 = AV66NDPolizaNumero1;
+         AV149Wcprimasds_4_ndpolizaendosonumeros1 = AV67NDPolizaEndosoNumeros1;
+         AV150Wcprimasds_5_ndcontratantecodidentificador1 = AV106NDContratanteCodIdentificador1;
+         AV151Wcprimasds_6_ndcontratantenombrecompleto1 = AV128NDContratanteNombreCompleto1;
+         AV152Wcprimasds_7_ndplanpagovigenciadesde1 = AV102NDPlanPagoVigenciaDesde1;
+         AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 = AV103NDPlanPagoVigenciaDesde_To1;
+         AV154Wcprimasds_9_ndplanpagovigenciahasta1 = AV104NDPlanPagoVigenciaHasta1;
+         AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 = AV105NDPlanPagoVigenciaHasta_To1;
+         AV156Wcprimasds_11_dynamicfiltersenabled2 = AV56DynamicFiltersEnabled2;
+         AV157Wcprimasds_12_dynamicfiltersselector2 = AV57DynamicFiltersSelector2;
+         AV158Wcprimasds_13_dynamicfiltersoperator2 = AV58DynamicFiltersOperator2;
+         AV159Wcprimasds_14_ndpolizanumero2 = AV69NDPolizaNumero2;
+         AV160Wcprimasds_15_ndpolizaendosonumeros2 = AV70NDPolizaEndosoNumeros2;
+         AV161Wcprimasds_16_ndcontratantecodidentificador2 = AV115NDContratanteCodIdentificador2;
+         AV162Wcprimasds_17_ndcontratantenombrecompleto2 = AV129NDContratanteNombreCompleto2;
+         AV163Wcprimasds_18_ndplanpagovigenciadesde2 = AV111NDPlanPagoVigenciaDesde2;
+         AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 = AV112NDPlanPagoVigenciaDesde_To2;
+         AV165Wcprimasds_20_ndplanpagovigenciahasta2 = AV113NDPlanPagoVigenciaHasta2;
+         AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 = AV114NDPlanPagoVigenciaHasta_To2;
+         AV167Wcprimasds_22_dynamicfiltersenabled3 = AV60DynamicFiltersEnabled3;
+         AV168Wcprimasds_23_dynamicfiltersselector3 = AV61DynamicFiltersSelector3;
+         AV169Wcprimasds_24_dynamicfiltersoperator3 = AV62DynamicFiltersOperator3;
+         AV170Wcprimasds_25_ndpolizanumero3 = AV72NDPolizaNumero3;
+         AV171Wcprimasds_26_ndpolizaendosonumeros3 = AV73NDPolizaEndosoNumeros3;
+         AV172Wcprimasds_27_ndcontratantecodidentificador3 = AV124NDContratanteCodIdentificador3;
+         AV173Wcprimasds_28_ndcontratantenombrecompleto3 = AV130NDContratanteNombreCompleto3;
+         AV174Wcprimasds_29_ndplanpagovigenciadesde3 = AV120NDPlanPagoVigenciaDesde3;
+         AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 = AV121NDPlanPagoVigenciaDesde_To3;
+         AV176Wcprimasds_31_ndplanpagovigenciahasta3 = AV122NDPlanPagoVigenciaHasta3;
+         AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 = AV123NDPlanPagoVigenciaHasta_To3;
+         AV178Wcprimasds_33_tfndplanpagofolio = AV74TFNDPlanPagoFolio;
+         AV179Wcprimasds_34_tfndplanpagofolio_sel = AV75TFNDPlanPagoFolio_Sel;
+         AV180Wcprimasds_35_tfndpolizanumero = AV19TFNDPolizaNumero;
+         AV181Wcprimasds_36_tfndpolizanumero_sel = AV20TFNDPolizaNumero_Sel;
+         AV182Wcprimasds_37_tfndpolizaendosonumeros = AV21TFNDPolizaEndosoNumeros;
+         AV183Wcprimasds_38_tfndpolizaendosonumeros_to = AV125TFNDPolizaEndosoNumeros_To;
+         AV184Wcprimasds_39_tfndplanpagofechaemision = AV131TFNDPlanPagoFechaEmision;
+         AV185Wcprimasds_40_tfndplanpagofechaemision_to = AV132TFNDPlanPagoFechaEmision_To;
+         AV186Wcprimasds_41_tfndplanpagomontofinal = AV88TFNDPlanPagoMontoFinal;
+         AV187Wcprimasds_42_tfndplanpagomontofinal_to = AV89TFNDPlanPagoMontoFinal_To;
+         AV188Wcprimasds_43_tfndplanpagovigenciadesde = AV92TFNDPlanPagoVigenciaDesde;
+         AV189Wcprimasds_44_tfndplanpagovigenciadesde_to = AV93TFNDPlanPagoVigenciaDesde_To;
+         AV190Wcprimasds_45_tfndplanpagovigenciahasta = AV94TFNDPlanPagoVigenciaHasta;
+         AV191Wcprimasds_46_tfndplanpagovigenciahasta_to = AV95TFNDPlanPagoVigenciaHasta_To;
+         AV192Wcprimasds_47_tfndcontratantecodidentificador = AV96TFNDContratanteCodIdentificador;
+         AV193Wcprimasds_48_tfndcontratantecodidentificador_sel = AV97TFNDContratanteCodIdentificador_Sel;
+         AV194Wcprimasds_49_tfndcontratantenombrecompleto = AV25TFNDContratanteNombreCompleto;
+         AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel = AV26TFNDContratanteNombreCompleto_Sel;
+         AV196Wcprimasds_51_tfndplanpagomontoclp = AV126TFNDPlanPagoMontoCLP;
+         AV197Wcprimasds_52_tfndplanpagomontoclp_to = AV127TFNDPlanPagoMontoCLP_To;
+         AV198Wcprimasds_53_tfndpolizaparticipacion = AV137TFNDPolizaParticipacion;
+         AV199Wcprimasds_54_tfndpolizaparticipacion_sel = AV138TFNDPolizaParticipacion_Sel;
+         AV200Wcprimasds_55_tfndpolizaparticipaciondes = AV139TFNDPolizaParticipacionDes;
+         AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel = AV140TFNDPolizaParticipacionDes_Sel;
+         AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel = AV141TFNDPolizaReaseguroFacultativo_Sel;
+         pr_default.dynParam(5, new Object[]{
+            AV146Wcprimasds_1_dynamicfiltersselector1 , AV147Wcprimasds_2_dynamicfiltersoperator1 , AV148Wcprimasds_3_ndpolizanumero1 , AV149Wcprimasds_4_ndpolizaendosonumeros1 ,
+            AV150Wcprimasds_5_ndcontratantecodidentificador1 , AV151Wcprimasds_6_ndcontratantenombrecompleto1 , AV152Wcprimasds_7_ndplanpagovigenciadesde1 , AV153Wcprimasds_8_ndplanpagovigenciadesde_to1 ,
+            AV154Wcprimasds_9_ndplanpagovigenciahasta1 , AV155Wcprimasds_10_ndplanpagovigenciahasta_to1 , AV156Wcprimasds_11_dynamicfiltersenabled2 , AV157Wcprimasds_12_dynamicfiltersselector2 ,
+            AV158Wcprimasds_13_dynamicfiltersoperator2 , AV159Wcprimasds_14_ndpolizanumero2 , AV160Wcprimasds_15_ndpolizaendosonumeros2 , AV161Wcprimasds_16_ndcontratantecodidentificador2 ,
+            AV162Wcprimasds_17_ndcontratantenombrecompleto2 , AV163Wcprimasds_18_ndplanpagovigenciadesde2 , AV164Wcprimasds_19_ndplanpagovigenciadesde_to2 , AV165Wcprimasds_20_ndplanpagovigenciahasta2 ,
+            AV166Wcprimasds_21_ndplanpagovigenciahasta_to2 , AV167Wcprimasds_22_dynamicfiltersenabled3 , AV168Wcprimasds_23_dynamicfiltersselector3 , AV169Wcprimasds_24_dynamicfiltersoperator3 ,
+            AV170Wcprimasds_25_ndpolizanumero3 , AV171Wcprimasds_26_ndpolizaendosonumeros3 , AV172Wcprimasds_27_ndcontratantecodidentificador3 , AV173Wcprimasds_28_ndcontratantenombrecompleto3 ,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3 , AV175Wcprimasds_30_ndplanpagovigenciadesde_to3 , AV176Wcprimasds_31_ndplanpagovigenciahasta3 , AV177Wcprimasds_32_ndplanpagovigenciahasta_to3 ,
+            AV179Wcprimasds_34_tfndplanpagofolio_sel , AV178Wcprimasds_33_tfndplanpagofolio , AV181Wcprimasds_36_tfndpolizanumero_sel , AV180Wcprimasds_35_tfndpolizanumero ,
+            AV182Wcprimasds_37_tfndpolizaendosonumeros , AV183Wcprimasds_38_tfndpolizaendosonumeros_to , AV184Wcprimasds_39_tfndplanpagofechaemision , AV185Wcprimasds_40_tfndplanpagofechaemision_to ,
+            AV186Wcprimasds_41_tfndplanpagomontofinal , AV187Wcprimasds_42_tfndplanpagomontofinal_to , AV188Wcprimasds_43_tfndplanpagovigenciadesde , AV189Wcprimasds_44_tfndplanpagovigenciadesde_to ,
+            AV190Wcprimasds_45_tfndplanpagovigenciahasta , AV191Wcprimasds_46_tfndplanpagovigenciahasta_to , AV193Wcprimasds_48_tfndcontratantecodidentificador_sel , AV192Wcprimasds_47_tfndcontratantecodidentificador ,
+            AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel , AV194Wcprimasds_49_tfndcontratantenombrecompleto , AV196Wcprimasds_51_tfndplanpagomontoclp , AV197Wcprimasds_52_tfndplanpagomontoclp_to ,
+            AV199Wcprimasds_54_tfndpolizaparticipacion_sel , AV198Wcprimasds_53_tfndpolizaparticipacion , AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel , AV200Wcprimasds_55_tfndpolizaparticipaciondes ,
+            AV202Wcprimasds_57_tfndpolizareasegurofacultativo_sel , A66NDPolizaNumero , A67NDPolizaEndosoNumeros , A95NDContratanteCodIdentificador ,
+            A69NDContratanteNombreCompleto , A93NDPlanPagoVigenciaDesde , A94NDPlanPagoVigenciaHasta , A92NDPlanPagoFolio ,
+            A129NDPlanPagoFechaEmision , A88NDPlanPagoMontoFinal , A97NDPlanPagoMontoCLP , A153NDPolizaParticipacion ,
+            A154NDPolizaParticipacionDes , A159NDPolizaReaseguroFacultativo , A73NDCorredorId , AV133CorredorId
+         });
+         lV198Wcprimasds_53_tfndpolizaparticipacion = StringUtil.RTrim( AV198Wcprimasds_53_tfndpolizaparticipacion) + "%";
+         lV148Wcprimasds_3_ndpolizanumero1 = StringUtil.RTrim( AV148Wcprimasds_3_ndpolizanumero1) + "%";
+         lV150Wcprimasds_5_ndcontratantecodidentificador1 = StringUtil.RTrim( AV150Wcprimasds_5_ndcontratantecodidentificador1) + "%";
+         lV151Wcprimasds_6_ndcontratantenombrecompleto1 = StringUtil.RTrim( AV151Wcprimasds_6_ndcontratantenombrecompleto1) + "%";
+         lV159Wcprimasds_14_ndpolizanumero2 = StringUtil.RTrim( AV159Wcprimasds_14_ndpolizanumero2) + "%";
+         lV161Wcprimasds_16_ndcontratantecodidentificador2 = StringUtil.RTrim( AV161Wcprimasds_16_ndcontratantecodidentificador2) + "%";
+         lV162Wcprimasds_17_ndcontratantenombrecompleto2 = StringUtil.RTrim( AV162Wcprimasds_17_ndcontratantenombrecompleto2) + "%";
+         lV170Wcprimasds_25_ndpolizanumero3 = StringUtil.RTrim( AV170Wcprimasds_25_ndpolizanumero3) + "%";
+         lV172Wcprimasds_27_ndcontratantecodidentificador3 = StringUtil.RTrim( AV172Wcprimasds_27_ndcontratantecodidentificador3) + "%";
+         lV173Wcprimasds_28_ndcontratantenombrecompleto3 = StringUtil.RTrim( AV173Wcprimasds_28_ndcontratantenombrecompleto3) + "%";
+         lV178Wcprimasds_33_tfndplanpagofolio = StringUtil.RTrim( AV178Wcprimasds_33_tfndplanpagofolio) + "%";
+         lV180Wcprimasds_35_tfndpolizanumero = StringUtil.RTrim( AV180Wcprimasds_35_tfndpolizanumero) + "%";
+         lV192Wcprimasds_47_tfndcontratantecodidentificador = StringUtil.RTrim( AV192Wcprimasds_47_tfndcontratantecodidentificador) + "%";
+         lV194Wcprimasds_49_tfndcontratantenombrecompleto = StringUtil.RTrim( AV194Wcprimasds_49_tfndcontratantenombrecompleto) + "%";
+         lV200Wcprimasds_55_tfndpolizaparticipaciondes = StringUtil.RTrim( AV200Wcprimasds_55_tfndpolizaparticipaciondes) + "%";
+         /* Using cursor P00237 */
+         pr_default.execute(5, new Object[] {
+            AV133CorredorId, lV148Wcprimasds_3_ndpolizanumero1, lV148Wcprimasds_3_ndpolizanumero1, AV149Wcprimasds_4_ndpolizaendosonumeros1,
+            AV149Wcprimasds_4_ndpolizaendosonumeros1, AV149Wcprimasds_4_ndpolizaendosonumeros1, lV150Wcprimasds_5_ndcontratantecodidentificador1, lV150Wcprimasds_5_ndcontratantecodidentificador1,
+            lV151Wcprimasds_6_ndcontratantenombrecompleto1, lV151Wcprimasds_6_ndcontratantenombrecompleto1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV153Wcprimasds_8_ndplanpagovigenciadesde_to1,
+            AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV152Wcprimasds_7_ndplanpagovigenciadesde1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            AV155Wcprimasds_10_ndplanpagovigenciahasta_to1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1, AV154Wcprimasds_9_ndplanpagovigenciahasta1,
+            lV159Wcprimasds_14_ndpolizanumero2, lV159Wcprimasds_14_ndpolizanumero2, AV160Wcprimasds_15_ndpolizaendosonumeros2, AV160Wcprimasds_15_ndpolizaendosonumeros2,
+            AV160Wcprimasds_15_ndpolizaendosonumeros2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV161Wcprimasds_16_ndcontratantecodidentificador2, lV162Wcprimasds_17_ndcontratantenombrecompleto2,
+            lV162Wcprimasds_17_ndcontratantenombrecompleto2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV164Wcprimasds_19_ndplanpagovigenciadesde_to2, AV163Wcprimasds_18_ndplanpagovigenciadesde2,
+            AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV163Wcprimasds_18_ndplanpagovigenciadesde2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV166Wcprimasds_21_ndplanpagovigenciahasta_to2,
+            AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, AV165Wcprimasds_20_ndplanpagovigenciahasta2, lV170Wcprimasds_25_ndpolizanumero3,
+            lV170Wcprimasds_25_ndpolizanumero3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3, AV171Wcprimasds_26_ndpolizaendosonumeros3,
+            lV172Wcprimasds_27_ndcontratantecodidentificador3, lV172Wcprimasds_27_ndcontratantecodidentificador3, lV173Wcprimasds_28_ndcontratantenombrecompleto3, lV173Wcprimasds_28_ndcontratantenombrecompleto3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV175Wcprimasds_30_ndplanpagovigenciadesde_to3, AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV174Wcprimasds_29_ndplanpagovigenciadesde3,
+            AV174Wcprimasds_29_ndplanpagovigenciadesde3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV177Wcprimasds_32_ndplanpagovigenciahasta_to3, AV176Wcprimasds_31_ndplanpagovigenciahasta3,
+            AV176Wcprimasds_31_ndplanpagovigenciahasta3, AV176Wcprimasds_31_ndplanpagovigenciahasta3, lV178Wcprimasds_33_tfndplanpagofolio, AV179Wcprimasds_34_tfndplanpagofolio_sel,
+            lV180Wcprimasds_35_tfndpolizanumero, AV181Wcprimasds_36_tfndpolizanumero_sel, AV182Wcprimasds_37_tfndpolizaendosonumeros, AV183Wcprimasds_38_tfndpolizaendosonumeros_to,
+            AV184Wcprimasds_39_tfndplanpagofechaemision, AV185Wcprimasds_40_tfndplanpagofechaemision_to, AV186Wcprimasds_41_tfndplanpagomontofinal, AV187Wcprimasds_42_tfndplanpagomontofinal_to,
+            AV188Wcprimasds_43_tfndplanpagovigenciadesde, AV189Wcprimasds_44_tfndplanpagovigenciadesde_to, AV190Wcprimasds_45_tfndplanpagovigenciahasta, AV191Wcprimasds_46_tfndplanpagovigenciahasta_to,
+            lV192Wcprimasds_47_tfndcontratantecodidentificador, AV193Wcprimasds_48_tfndcontratantecodidentificador_sel, lV194Wcprimasds_49_tfndcontratantenombrecompleto, AV195Wcprimasds_50_tfndcontratantenombrecompleto_sel,
+            AV196Wcprimasds_51_tfndplanpagomontoclp, AV197Wcprimasds_52_tfndplanpagomontoclp_to, lV198Wcprimasds_53_tfndpolizaparticipacion, AV199Wcprimasds_54_tfndpolizaparticipacion_sel,
+            lV200Wcprimasds_55_tfndpolizaparticipaciondes, AV201Wcprimasds_56_tfndpolizaparticipaciondes_sel
+         });
+         while ( (pr_default.getStatus(5) != 101) )
+         {
+            BRK2312 = false;
+            A73NDCorredorId = P00237_A73NDCorredorId[0];
+            n73NDCorredorId = P00237_n73NDCorredorId[0];
+            A154NDPolizaParticipacionDes = P00237_A154NDPolizaParticipacionDes[0];
+            n154NDPolizaParticipacionDes = P00237_n154NDPolizaParticipacionDes[0];
+            A159NDPolizaReaseguroFacultativo = P00237_A159NDPolizaReaseguroFacultativo[0];
+            n159NDPolizaReaseguroFacultativo = P00237_n159NDPolizaReaseguroFacultativo[0];
+            A153NDPolizaParticipacion = P00237_A153NDPolizaParticipacion[0];
+            n153NDPolizaParticipacion = P00237_n153NDPolizaParticipacion[0];
+            A97NDPlanPagoMontoCLP = P00237_A97NDPlanPagoMontoCLP[0];
+            n97NDPlanPagoMontoCLP = P00237_n97NDPlanPagoMontoCLP[0];
+            A88NDPlanPagoMontoFinal = P00237_A88NDPlanPagoMontoFinal[0];
+            n88NDPlanPagoMontoFinal = P00237_n88NDPlanPagoMontoFinal[0];
+            A129NDPlanPagoFechaEmision = P00237_A129NDPlanPagoFechaEmision[0];
+            n129NDPlanPagoFechaEmision = P00237_n129NDPlanPagoFechaEmision[0];
+            A92NDPlanPagoFolio = P00237_A92NDPlanPagoFolio[0];
+            n92NDPlanPagoFolio = P00237_n92NDPlanPagoFolio[0];
+            A94NDPlanPagoVigenciaHasta = P00237_A94NDPlanPagoVigenciaHasta[0];
+            n94NDPlanPagoVigenciaHasta = P00237_n94NDPlanPagoVigenciaHasta[0];
+            A93NDPlanPagoVigenciaDesde = P00237_A93NDPlanPagoVigenciaDesde[0];
+            n93NDPlanPagoVigenciaDesde = P00237_n93NDPlanPagoVigenciaDesde[0];
+            A69NDContratanteNombreCompleto = P00237_A69NDContratanteNombreCompleto[0];
+            n69NDContratanteNombreCompleto = P00237_n69NDContratanteNombreCompleto[0];
+            A95NDContratanteCodIdentificador = P00237_A95NDContratanteCodIdentificador[0];
+            n95NDContratanteCodIdentificador = P00237_n95NDContratanteCodIdentificador[0];
+            A67NDPolizaEndosoNumeros = P00237_A67NDPolizaEndosoNumeros[0];
+            n67NDPolizaEndosoNumeros = P00237_n67NDPolizaEndosoNumeros[0];
+            A66NDPolizaNumero = P00237_A66NDPolizaNumero[0];
+            n66NDPolizaNumero = P00237_n66NDPolizaNumero[0];
+            AV47count = 0;
+            while ( (pr_default.getStatus(5) != 101) && ( StringUtil.StrCmp(P00237_A154NDPolizaParticipacionDes[0], A154NDPolizaParticipacionDes) == 0 ) )
+            {
+               BRK2312 = false;
+               A62PCPolizaNDId = P00237_A62PCPolizaNDId[0];
+               AV47count = (long)(AV47count+1);
+               BRK2312 = true;
+               pr_default.readNext(5);
+            }
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A154NDPolizaParticipacionDes)) )
+            {
+               AV39Option = A154NDPolizaParticipacionDes;
+               AV40Options.Add(AV39Option, 0);
+               AV45OptionIndexes.Add(StringUtil.Trim( StringUtil.Str( (decimal)(AV47count), 10, 0)), 0);
+            }
+            if ( ! BRK2312 )
+            {
+               BRK2312 = true;
+               pr_default.readNext(5);
+            }
+         }
+         pr_default.close(5);
+      }
+
       /// <summary>
       /// Filter fields come in pairs: a value or lower bound, and a matching _To upper bound, for
       /// endorsement numbers, amounts and dates.

@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    /// Data store helper for the premium listing. It builds the SQL text for the broker's payment
    /// plan query at run time, based on which filters are filled in.
    /// </summary>
-   public class wcprimasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class wcprimasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-element array. Element 0 is the SQL text. Element 1 is a short array with
