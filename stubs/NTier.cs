@@ -20,13 +20,11 @@ namespace GeneXus.Data.NTier
 
    public class CursorDef
    {
-      public readonly string Name;
       // One { name, SqlDbType, size, scale } entry per value that execute is handed.
       public readonly Object[] ParmBinds;
 
       public CursorDef( string name, string stmt, bool hasNestedCursor, int errMask, bool hasOutput, IDataStoreHelper parent, Object[] parmBinds, int blockSize, int cacheFrequency, bool dynamic, bool hasBlob )
       {
-         Name = name;
          ParmBinds = parmBinds;
       }
    }

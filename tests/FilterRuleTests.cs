@@ -32,20 +32,14 @@ public class FilterRuleTests
    [InlineData("DDO_NDPLANPAGOFOLIO", "TFNDPOLIZAREASEGUROFACULTATIVO_SEL=1", "F01")]
    [InlineData("DDO_NDPLANPAGOFOLIO", "TFNDPOLIZAREASEGUROFACULTATIVO_SEL=2", "F02,F03")]
    [InlineData("DDO_NDPLANPAGOFOLIO", "TFNDPOLIZAREASEGUROFACULTATIVO_SEL=3", "F01,F02,F03,G04")]
-   public void EveryColumnFilterReachesItsClause( string ddoName, string filters, string options )
-   {
-      Assert.Equal(Json(options), Run(ddoName, "", State(filters))[0]);
-   }
-
    // The typed text replaces the column's own filter, and the column's own _SEL does not hide the others.
-   [Theory]
    [InlineData("DDO_NDPLANPAGOFOLIO", "TFNDPLANPAGOFOLIO=Z;TFNDPLANPAGOFOLIO_SEL=F01", "F01,F02,F03,G04")]
    [InlineData("DDO_NDPOLIZANUMERO", "TFNDPOLIZANUMERO=Z;TFNDPOLIZANUMERO_SEL=POL-200", "POL-100,POL-200,XPOL-300")]
    [InlineData("DDO_NDCONTRATANTECODIDENTIFICADOR", "TFNDCONTRATANTECODIDENTIFICADOR=Z;TFNDCONTRATANTECODIDENTIFICADOR_SEL=22-2", "11-1,22-2,32-3")]
    [InlineData("DDO_NDCONTRATANTENOMBRECOMPLETO", "TFNDCONTRATANTENOMBRECOMPLETO=Z;TFNDCONTRATANTENOMBRECOMPLETO_SEL=Bruno Paz", "Ana Diaz,Bruno Paz,Carla Ana")]
    [InlineData("DDO_NDPOLIZAPARTICIPACION", "TFNDPOLIZAPARTICIPACION=Z;TFNDPOLIZAPARTICIPACION_SEL=L", "C,L")]
    [InlineData("DDO_NDPOLIZAPARTICIPACIONDES", "TFNDPOLIZAPARTICIPACIONDES=Z;TFNDPOLIZAPARTICIPACIONDES_SEL=Lider", "Coaseguro,Lider")]
-   public void EachColumnsOwnFilterGivesWayToTheTypedText( string ddoName, string filters, string options )
+   public void EveryColumnFilterReachesItsClause( string ddoName, string filters, string options )
    {
       Assert.Equal(Json(options), Run(ddoName, "", State(filters))[0]);
    }
