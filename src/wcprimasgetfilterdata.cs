@@ -276,6 +276,14 @@ namespace GeneXus.Programs {
          A92NDPlanPagoFolio = "";
          A154NDPolizaParticipacionDes = "";
          AV39Option = "";
+         AV133CorredorId = 0;
+         AV21TFNDPolizaEndosoNumeros = 0;
+         AV125TFNDPolizaEndosoNumeros_To = 0;
+         AV88TFNDPlanPagoMontoFinal = 0;
+         AV89TFNDPlanPagoMontoFinal_To = 0;
+         AV126TFNDPlanPagoMontoCLP = 0;
+         AV127TFNDPlanPagoMontoCLP_To = 0;
+         AV141TFNDPolizaReaseguroFacultativo_Sel = 0;
          AV131TFNDPlanPagoFechaEmision = DateTime.MinValue;
          AV132TFNDPlanPagoFechaEmision_To = DateTime.MinValue;
          AV92TFNDPlanPagoVigenciaDesde = DateTime.MinValue;

@@ -57,11 +57,15 @@ public class JobTests
       Assert.Equal(new[] { Json("POL-100,POL-200"), "[]", Json("2,1") }, Run("ddo_ndpolizanumero", "POL", State("")));
    }
 
+   // A reused instance takes no filter over from its previous run.
    [Fact]
    public void J9_ExecuteUdpReturnsTheIndexes( )
    {
+      wcprimasgetfilterdata procedure = new wcprimasgetfilterdata();
+      new GxSession().Set("WCPrimasGridState", State("TFNDPLANPAGOMONTOFINAL=250..0;TFNDPOLIZAREASEGUROFACULTATIVO_SEL=2"));
+      Assert.Equal(Json("1"), procedure.executeUdp("DDO_NDPOLIZANUMERO", "POL", "", out _, out _));
       new GxSession().Set("WCPrimasGridState", State(""));
-      string indexes = new wcprimasgetfilterdata().executeUdp("DDO_NDPOLIZANUMERO", "POL", "", out string options, out string optionsDesc);
+      string indexes = procedure.executeUdp("DDO_NDPOLIZANUMERO", "POL", "", out string options, out string optionsDesc);
       Assert.Equal(new[] { Json("POL-100,POL-200"), "[]", Json("2,1") }, new[] { options, optionsDesc, indexes });
    }
 
