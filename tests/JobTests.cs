@@ -15,28 +15,28 @@ public class JobTests
 
    // Prefix match on the typed text; null and blank folios give no option.
    [Fact]
-   public void J1_FolioSuggestions( ) => AssertLookup("DDO_NDPLANPAGOFOLIO", "F", "F01,F02,F03", "1,1,1");
+   public void FolioSuggestions( ) => AssertLookup("DDO_NDPLANPAGOFOLIO", "F", "F01,F02,F03", "1,1,1");
 
    // A run of equal numbers is one option with its count; broker 8's POL-100 is not counted.
    [Fact]
-   public void J2_PolicyNumberSuggestions( ) => AssertLookup("DDO_NDPOLIZANUMERO", "POL", "POL-100,POL-200", "2,1");
+   public void PolicyNumberSuggestions( ) => AssertLookup("DDO_NDPOLIZANUMERO", "POL", "POL-100,POL-200", "2,1");
 
    [Fact]
-   public void J3_ContractingPartyIdentifierSuggestions( ) => AssertLookup("DDO_NDCONTRATANTECODIDENTIFICADOR", "", "11-1,22-2,32-3", "2,1,1");
+   public void ContractingPartyIdentifierSuggestions( ) => AssertLookup("DDO_NDCONTRATANTECODIDENTIFICADOR", "", "11-1,22-2,32-3", "2,1,1");
 
    [Fact]
-   public void J4_ContractingPartyNameSuggestions( ) => AssertLookup("DDO_NDCONTRATANTENOMBRECOMPLETO", "Ana", "Ana Diaz", "2");
+   public void ContractingPartyNameSuggestions( ) => AssertLookup("DDO_NDCONTRATANTENOMBRECOMPLETO", "Ana", "Ana Diaz", "2");
 
    // A null and a blank participation make one blank run, which gives no option.
    [Fact]
-   public void J5_ParticipationSuggestions( ) => AssertLookup("DDO_NDPOLIZAPARTICIPACION", "", "C,L", "2,2");
+   public void ParticipationSuggestions( ) => AssertLookup("DDO_NDPOLIZAPARTICIPACION", "", "C,L", "2,2");
 
    [Fact]
-   public void J6_ParticipationDescriptionSuggestions( ) => AssertLookup("DDO_NDPOLIZAPARTICIPACIONDES", "L", "Lider", "2");
+   public void ParticipationDescriptionSuggestions( ) => AssertLookup("DDO_NDPOLIZAPARTICIPACIONDES", "L", "Lider", "2");
 
    // Column filters, ranges and three dynamic filters at once narrow every list to rows 2 and 3.
    [Fact]
-   public void J7_TheSavedGridStateNarrowsEveryList( )
+   public void TheSavedGridStateNarrowsEveryList( )
    {
       string state = State("TFNDPOLIZANUMERO=POL;TFNDPOLIZAENDOSONUMEROS=2..3;TFNDPLANPAGOFECHAEMISION=2024-02-01..2024-03-31;" +
                            "TFNDPLANPAGOMONTOFINAL=150..350;TFNDPLANPAGOVIGENCIADESDE=2024-02-01..2024-03-01;" +
@@ -51,7 +51,7 @@ public class JobTests
    }
 
    [Fact]
-   public void J8_AnUnknownDdoGivesThreeEmptyArraysAndTheNamesCaseDoesNotMatter( )
+   public void AnUnknownDdoGivesThreeEmptyArraysAndTheNamesCaseDoesNotMatter( )
    {
       Assert.Equal(new[] { "[]", "[]", "[]" }, Run("DDO_X", "", State("")));
       Assert.Equal(new[] { Json("POL-100,POL-200"), "[]", Json("2,1") }, Run("ddo_ndpolizanumero", "POL", State("")));
@@ -59,7 +59,7 @@ public class JobTests
 
    // A reused instance takes no filter over from its previous run.
    [Fact]
-   public void J9_ExecuteUdpReturnsTheIndexes( )
+   public void ExecuteUdpReturnsTheIndexes( )
    {
       wcprimasgetfilterdata procedure = new wcprimasgetfilterdata();
       new GxSession().Set("WCPrimasGridState", State("TFNDPLANPAGOMONTOFINAL=250..0;TFNDPOLIZAREASEGUROFACULTATIVO_SEL=2"));
@@ -71,7 +71,7 @@ public class JobTests
 
    // With the database locked, a lookup run in place would wait for the lock; the submitted one is queued.
    [Fact]
-   public void J10_ExecuteSubmitQueuesTheLookupAndReturnsAtOnce( )
+   public void ExecuteSubmitQueuesTheLookupAndReturnsAtOnce( )
    {
       new GxSession().Set("WCPrimasGridState", State(""));
       using var connection = new SqliteConnection(ConnectionString);
